@@ -29,7 +29,7 @@ namespace TelbeVik
 
                 foreach (Process theprocess in proclist)
                 {
-                    if (theprocess.ProcessName == "LFS")
+                    if (MemoryEditingTools.NameOf(theprocess) == "LFS")
                     {
                         ProcessHandle = OpenProcess((uint)(0x000F0000L | 0x00100000L | 0xFFF), 1, (uint)theprocess.Id);
                         ProcID = (uint)theprocess.Id;

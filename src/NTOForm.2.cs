@@ -21,7 +21,7 @@ namespace TelbeVik
                 System.Diagnostics.Process[] array = processes;
                 foreach (System.Diagnostics.Process process in array)
                 {
-                    if (process.ProcessName == "LFS")
+                    if (MemoryEditingTools.NameOf(process) == "LFS")
                     {
                         this.ProcessHandle = NTOForm.OpenProcess(2035711u, 1, (uint)process.Id);
                         this.ProcID = (uint)process.Id;

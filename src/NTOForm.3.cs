@@ -30,6 +30,45 @@ namespace TelbeVik
         ArrayList WheelShopFront = new ArrayList();
         ArrayList WheelShopRear = new ArrayList();
         public WheelBank Wheels = new WheelBank();
+        System.Threading.Thread thread;                 // Scanner
+        System.Threading.Thread t;                      // Dyno window
+        Connection tc;                                  // Tweak Controller
+        bool DynoRequest = false;
+        bool Al = false;                                // Server allowed
+        bool Ingame = false;
+        bool launching = false;
+        uint ProcID;
+        System.Diagnostics.Process LFSProcess;
+        // Injected blocks: address and size of each, freed when its feature is switched off
+        IntPtr DynoSpyPtr; int DynoSpySize;
+        IntPtr revBouncerPtr; int revBouncerSize;
+        IntPtr WheelShopPtr; int WheelShopSize;
+        IntPtr CamberPtr; int CamberSize;
+        IntPtr WheelTrackPtr; int WheelTrackSize;
+        IntPtr RubberCompoundPtr; int RubberCompoundSize;
+        IntPtr SpeedometerHudPtr; int SpeedometerHudSize;
+        IntPtr SpeedometerDashPtr; int SpeedometerDashSize;
+        IntPtr WeightPtr; int WeightSize;
+        IntPtr TurboOverriderPtr; int TurboOverriderSize;
+        IntPtr TurboPressurePtr; int TurboPressureSize;
+        IntPtr SuperchargerPrePtr; int SuperchargerPreSize;
+        IntPtr SuperchargerPostPtr; int SuperchargerPostSize;
+        IntPtr DisplacementPtr; int DisplacementSize;
+        IntPtr EngLayoutPtr; int EngLayoutSize;
+        IntPtr CylindersPtr; int CylindersSize;
+        IntPtr DriveTypePtr; int DriveTypeSize;
+        IntPtr GearBoxTypePtr; int GearBoxTypeSize;
+        IntPtr GearsPtr; int GearsSize;
+        IntPtr PowerPtr; int PowerSize;
+        IntPtr TorquePtr; int TorqueSize;
+        IntPtr Torque2Ptr; int Torque2Size;
+        IntPtr RevLimPtr; int RevLimSize;
+        IntPtr TurboLagPtr; int TurboLagSize;
+        IntPtr EnginePosPtr; int EnginePosSize;
+        IntPtr EngineWeightPtr; int EngineWeightSize;
+
+        [System.Runtime.InteropServices.DllImport("kernel32.dll")]
+        public static extern IntPtr OpenProcess(uint dwDesiredAccess, int bInheritHandle, uint dwProcessId);
         #endregion
 
         /// <summary>
