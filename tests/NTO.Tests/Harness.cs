@@ -19,6 +19,8 @@ namespace NTO.Tests
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", ".."));
         public readonly Process Process;
         readonly MemoryEditingTools mem = new MemoryEditingTools();
+        // The game's code and constants as the stand-in started, 0x400000 up to the slots.
+        public readonly byte[] Original;
 
         public Game() : this("300") { }
 
@@ -26,9 +28,11 @@ namespace NTO.Tests
         {
             // The program loads obj/*.wtf from the working directory, as it does beside NTO.exe.
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            if (Array.Exists(Process.GetProcesses(), p => MemoryEditingTools.NameOf(p) == "LFS")) throw new InvalidOperationException("Another LFS is running: the program would attach to it.");
             Process = Process.Start(new ProcessStartInfo(Path.Combine(Root, "stubs", "LFS", "LFS"), peakTorque) { UseShellExecute = false, RedirectStandardOutput = true });
             Process.StandardOutput.ReadLine();
             mem.SetProcess(NTOForm.OpenProcess(2035711u, 1, (uint)Process.Id), Process);
+            Original = Read(0x400000, 0x1C0000);
         }
 
         public byte[] Read(int addr, int size) { return mem.ReadMem((IntPtr)addr, (uint)size); }
@@ -49,6 +53,14 @@ namespace NTO.Tests
             byte[] code = File.ReadAllBytes(Path.Combine("obj", wtf));
             Assert.Equal(code, Read(block, code.Length));
             return block;
+        }
+
+        /// <summary>Asserts that size bytes at addr hold again what the game started with.</summary>
+        public void AssertRestored(int addr, int size)
+        {
+            byte[] original = new byte[size];
+            Array.Copy(Original, addr - 0x400000, original, 0, size);
+            Assert.Equal(original, Read(addr, size));
         }
 
         public void AssertBytes(int addr, params byte[] expected)
@@ -88,6 +100,13 @@ namespace NTO.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>Lets the window and the program's threads run for a while.</summary>
+        public static void Pump(int ms)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
         static void Raise(object control, string method, EventArgs e)
