@@ -114,21 +114,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Changed();
         }
 
-        /// <summary>The first point with the largest "Y" (or "X") value; null when empty.</summary>
+        /// <summary>The first point with the largest first Y value; null when empty.</summary>
         public DataPoint FindMaxByValue(string valueName)
         {
             DataPoint max = null;
             lock (points)
             {
                 foreach (DataPoint point in points)
-                    if (max == null || Value(point, valueName) > Value(max, valueName)) max = point;
+                    if (max == null || point.YValues[0] > max.YValues[0]) max = point;
             }
             return max;
-        }
-
-        static double Value(DataPoint point, string valueName)
-        {
-            return valueName == "X" ? point.XValue : point.YValues[0];
         }
 
         internal DataPoint[] ToArray()
@@ -187,7 +182,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            Rectangle plot = new Rectangle(70, 15, Math.Max(Width - 95, 10), Math.Max(Height - 90, 10));
+            Rectangle plot = new Rectangle(85, 15, Math.Max(Width - 110, 10), Math.Max(Height - 90, 10));
             Axis axisX = ChartAreas.Count > 0 ? ChartAreas[0].AxisX : new Axis();
             Axis axisY = ChartAreas.Count > 0 ? ChartAreas[0].AxisY : new Axis();
 
@@ -216,7 +211,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString("0", font, Brushes.Black, plot.Left - 15, plot.Bottom - 10);
                 g.DrawString(axisX.Title, font, Brushes.Black, plot.Left + plot.Width / 2 - 15, plot.Bottom + 14);
                 using (StringFormat vertical = new StringFormat(StringFormatFlags.DirectionVertical))
-                    g.DrawString(axisY.Title, font, Brushes.Black, 5, plot.Top + 10, vertical);
+                    g.DrawString(axisY.Title, font, Brushes.Black, plot.Left - 55, plot.Top + 40, vertical);
 
                 int legendX = plot.Left;
                 for (int i = 0; i < Series.Count; i++)
