@@ -1107,7 +1107,7 @@ private void btnTest_Click(object sender, EventArgs e)
 
             // read power
             float power = memTools2.ReadPower();
-            if (memTools.errorFlag == false)
+            if (memTools2.errorFlag == false)
             {
                 lblStatus0.Text = power.ToString();
             }

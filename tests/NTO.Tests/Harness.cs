@@ -68,9 +68,9 @@ namespace NTO.Tests
             Assert.Equal(expected, Read(addr, expected.Length));
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
-            Process.Kill();
+            if (!Process.HasExited) Process.Kill();
             Process.WaitForExit();
         }
     }
