@@ -212,7 +212,7 @@ namespace TelbeVik
 
                         boolT = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.DriveType = br.ReadByte();
-                        if (CurrentSettings.CurrentEngine.DriveType == 1) { DriveTypelabel1.Text = "RWD"; } else if (CurrentSettings.CurrentEngine.DriveType == 2) { DriveTypelabel1.Text = "RWD"; } else { DriveTypelabel1.Text = "AWD"; }
+                        if (CurrentSettings.CurrentEngine.DriveType == 1) { DriveTypelabel1.Text = "RWD"; } else if (CurrentSettings.CurrentEngine.DriveType == 2) { DriveTypelabel1.Text = "FWD"; } else { DriveTypelabel1.Text = "AWD"; }
                         if (boolT != DriveTypecheckBox2.Checked)
                         {
                             DriveTypecheckBox2.Checked = boolT;
@@ -501,7 +501,7 @@ namespace TelbeVik
                         DisplacementcheckBox1.Refresh();
 
                         CurrentSettings.CurrentEngine.DriveType = br.ReadByte();
-                        if (CurrentSettings.CurrentEngine.DriveType == 1) { DriveTypelabel1.Text = "RWD"; } else if (CurrentSettings.CurrentEngine.DriveType == 2) { DriveTypelabel1.Text = "RWD"; }
+                        if (CurrentSettings.CurrentEngine.DriveType == 1) { DriveTypelabel1.Text = "RWD"; } else if (CurrentSettings.CurrentEngine.DriveType == 2) { DriveTypelabel1.Text = "FWD"; }
                         else { DriveTypelabel1.Text = "AWD"; }
                         CurrentSettings.CurrentEngine.DriveTypeFlag = br.ReadBoolean();
                         DriveTypecheckBox2.Checked = CurrentSettings.CurrentEngine.DriveTypeFlag;

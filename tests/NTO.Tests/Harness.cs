@@ -147,6 +147,27 @@ namespace NTO.Tests
             Raise(box, "OnDropDownClosed", EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Clicks a button that opens a file dialog, then types the file name into the dialog and
+        /// presses its OK button (the fields of Mono's file dialog).
+        /// </summary>
+        public void ThroughDialog(string button, string dialog, string path)
+        {
+            FileDialog fileDialog = Get<FileDialog>(dialog);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = (Form)typeof(FileDialog).GetField("form", Any).GetValue(fileDialog);
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(fileDialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(fileDialog)).PerformClick();
+            };
+            timer.Start();
+            Get<Button>(button).PerformClick();
+            timer.Dispose();
+        }
+
         public void Dispose()
         {
             if (!Form.IsDisposed) Form.Close();
