@@ -210,8 +210,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString(maxY.ToString("0"), font, Brushes.Black, plot.Left - 40, plot.Top);
                 g.DrawString("0", font, Brushes.Black, plot.Left - 15, plot.Bottom - 10);
                 g.DrawString(axisX.Title, font, Brushes.Black, plot.Left + plot.Width / 2 - 15, plot.Bottom + 14);
-                using (StringFormat vertical = new StringFormat(StringFormatFlags.DirectionVertical))
-                    g.DrawString(axisY.Title, font, Brushes.Black, plot.Left - 55, plot.Top + 40, vertical);
+                g.TranslateTransform(plot.Left - 50, plot.Bottom - 40);
+                g.RotateTransform(-90);
+                g.DrawString(axisY.Title, font, Brushes.Black, 0, 0);
+                g.ResetTransform();
 
                 int legendX = plot.Left;
                 for (int i = 0; i < Series.Count; i++)

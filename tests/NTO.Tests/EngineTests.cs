@@ -1,3 +1,4 @@
+using System.Globalization;
 using Xunit;
 
 namespace NTO.Tests
@@ -79,9 +80,26 @@ namespace NTO.Tests
                 game.AssertBytes(0x44C135, 0xEB, 0x34);
 
                 // Ticking writes the form's values; editing a box or label writes the new one.
-                Assert.Equal(2000f, game.F(0x5C1044));
-                ui.Type("DisplacementtextBox1", "2500");
-                Assert.Equal(2500f, game.F(0x5C1044));
+                var floats = new[]
+                {
+                    new { Box = "DisplacementtextBox1", Slot = 0x5C1044, Ticked = 2000f, Typed = "2500" },
+                    new { Box = "PowertextBox1", Slot = 0x5C1118, Ticked = 1f, Typed = "2.5" },
+                    new { Box = "TorquetextBox1", Slot = 0x5C112C, Ticked = 1.6f, Typed = "2" },
+                    new { Box = "Torque2textBox1", Slot = 0x5C1010, Ticked = 1.2f, Typed = "1.5" },
+                    new { Box = "RevLimtextBox1", Slot = 0x5C1048, Ticked = 783f, Typed = "800" },
+                    new { Box = "TurboLagtextBox1", Slot = 0x5C101C, Ticked = 0.4f, Typed = "0.7" },
+                    new { Box = "EnginePostextBox1", Slot = 0x5C10BC, Ticked = 1.2f, Typed = "0.5" },
+                };
+                foreach (var f in floats)
+                {
+                    Assert.Equal(f.Ticked, game.F(f.Slot));
+                    ui.Type(f.Box, f.Typed);
+                    Assert.Equal(float.Parse(f.Typed, CultureInfo.InvariantCulture), game.F(f.Slot));
+                }
+                Assert.Equal("Engine Z position : 0.5 meters from CoG", ui.Status);
+                Assert.Equal(20f, game.F(0x5C11B4));
+                ui.Type("EngineWeighttextBox1", "4");
+                Assert.Equal(25f, game.F(0x5C11B4), 3);
                 Assert.Equal(0, game.I(0x5C107C));
                 ui.Click("EngLayoutlabel1");
                 Assert.Equal(1, game.Read(0x5C107C, 1)[0]);
@@ -98,28 +116,6 @@ namespace NTO.Tests
                 Assert.Equal(6, game.Read(0x5C100C, 1)[0]);
                 ui.Type("GearstextBox1", "5");
                 Assert.Equal(5, game.Read(0x5C100C, 1)[0]);
-                Assert.Equal(1f, game.F(0x5C1118));
-                ui.Type("PowertextBox1", "2.5");
-                Assert.Equal(2.5f, game.F(0x5C1118));
-                Assert.Equal(1.6f, game.F(0x5C112C));
-                ui.Type("TorquetextBox1", "2");
-                Assert.Equal(2f, game.F(0x5C112C));
-                Assert.Equal(1.2f, game.F(0x5C1010));
-                ui.Type("Torque2textBox1", "1.5");
-                Assert.Equal(1.5f, game.F(0x5C1010));
-                Assert.Equal(783f, game.F(0x5C1048));
-                ui.Type("RevLimtextBox1", "800");
-                Assert.Equal(800f, game.F(0x5C1048));
-                Assert.Equal("Max Engine RPM : 8000", ui.Status);
-                Assert.Equal(0.4f, game.F(0x5C101C));
-                ui.Type("TurboLagtextBox1", "0.7");
-                Assert.Equal(0.7f, game.F(0x5C101C));
-                Assert.Equal(1.2f, game.F(0x5C10BC));
-                ui.Type("EnginePostextBox1", "0.5");
-                Assert.Equal(0.5f, game.F(0x5C10BC));
-                Assert.Equal(20f, game.F(0x5C11B4));
-                ui.Type("EngineWeighttextBox1", "4");
-                Assert.Equal(25f, game.F(0x5C11B4), 3);
 
                 foreach (var s in switches)
                 {
