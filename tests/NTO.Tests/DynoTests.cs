@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -21,11 +20,6 @@ namespace NTO.Tests
 
         public DynoTests(DynoGame game) { this.game = game; }
 
-        static T Field<T>(Dyno dyno, string name)
-        {
-            return (T)typeof(Dyno).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(dyno);
-        }
-
         [Fact]
         public void DynoButtonOpensTheDynoWhichRecordsARunAndShowsItsPeaks()
         {
@@ -36,13 +30,13 @@ namespace NTO.Tests
                 Ui.Until(() => (dyno = Application.OpenForms["Dyno"] as Dyno) != null);
                 game.AssertHooked(0x44BD42, "DynoSpy.wtf", 2);
                 Ui.Until(() => dyno.DynoStatus.Text == "Recording", 20000);
-                Assert.True(Field<Chart>(dyno, "chart1").Series["Torque"].Points.FindMaxByValue("Y").XValue > 1500);
+                Assert.True(Ui.Field<Chart>(typeof(Dyno), dyno, "chart1").Series["Torque"].Points.FindMaxByValue("Y").XValue > 1500);
 
-                Label maxTorque = Field<Label>(dyno, "MaxTorqueDisplaylabel1");
+                Label maxTorque = Ui.Field<Label>(typeof(Dyno), dyno, "MaxTorqueDisplaylabel1");
                 Ui.Until(() => maxTorque.Text == "250.00Nm (184.40lbft) @ 4500RPM", 30000);
 
                 // The power peak is the stand-in's torque (lbft) x RPM / 5252 at the RPM shown.
-                string[] power = Field<Label>(dyno, "MaxPowerDisplaylabel1").Text.Split(new[] { "HP (", "kW) @ ", "RPM" }, StringSplitOptions.None);
+                string[] power = Ui.Field<Label>(typeof(Dyno), dyno, "MaxPowerDisplaylabel1").Text.Split(new[] { "HP (", "kW) @ ", "RPM" }, StringSplitOptions.None);
                 double rpm = double.Parse(power[2], CultureInfo.InvariantCulture);
                 double torque = 250 * (1 - Math.Pow((rpm - 4500) / 5000, 2));
                 Assert.Equal(torque * 0.7376 * rpm / 5252, double.Parse(power[0], CultureInfo.InvariantCulture), 1);

@@ -89,7 +89,10 @@ namespace NTO.Tests
 
         public string Status { get { return Get<Label>("lblStatus").Text; } }
 
-        public T Get<T>(string name) { return (T)typeof(NTOForm).GetField(name, Any).GetValue(Form); }
+        public T Get<T>(string name) { return Field<T>(typeof(NTOForm), Form, name); }
+
+        /// <summary>A field of target, as declared by type, whatever its access.</summary>
+        public static T Field<T>(Type type, object target, string name) { return (T)type.GetField(name, Any).GetValue(target); }
 
         public static void Until(Func<bool> done, int ms = 10000)
         {
@@ -157,11 +160,11 @@ namespace NTO.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form form = (Form)typeof(FileDialog).GetField("form", Any).GetValue(fileDialog);
+                Form form = Field<Form>(typeof(FileDialog), fileDialog, "form");
                 if (form == null || !form.Visible) return;
                 timer.Stop();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(fileDialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(fileDialog)).PerformClick();
+                Field<ComboBox>(typeof(FileDialog), fileDialog, "fileNameComboBox").Text = path;
+                Field<Button>(typeof(FileDialog), fileDialog, "openSaveButton").PerformClick();
             };
             timer.Start();
             Get<Button>(button).PerformClick();

@@ -182,7 +182,7 @@ namespace NTO.Tests
                 ui.ThroughDialog("LoadEngbutton2", "openFileDialog1", file);
                 Assert.Equal("0.8", ui.Get<TextBox>("EnginePostextBox1").Text);
                 Assert.Equal("230", ui.Get<TextBox>("SpeedometertextBox1").Text);
-                Assert.Equal("-20", ui.Get<TrackBar>("WheelTrackReartrackBar1").Value.ToString());
+                Assert.Equal(-20, ui.Get<TrackBar>("WheelTrackReartrackBar1").Value);
                 Assert.Equal("240", ui.Get<TextBox>("cWF1").Text);
             }
             File.Delete(file);
