@@ -18,6 +18,9 @@ namespace TelbeVik
         [DllImport("kernel32.dll")]
         public static extern IntPtr OpenProcess(uint dwDesiredAccess, int bInheritHandle, uint dwProcessId);
 
+        [DllImport("kernel32.dll")]
+        static extern bool CloseHandle(IntPtr hObject);
+
         public void FindHandle()
         {
             ProcessHandle = IntPtr.Zero;
@@ -72,6 +75,7 @@ namespace TelbeVik
         private void Dyno_FormClosing(object sender, FormClosingEventArgs e)
         {
             DynoScan.Abort();
+            CloseHandle(ProcessHandle);
         }
         public Thread DynoScan;
         
@@ -124,6 +128,10 @@ namespace TelbeVik
                    carstate = BitConverter.ToInt32(ReadMemBytes, 0)-1;
                    
 
+                    // The labels and the chart belong to the window's thread, so they are
+                    // updated there while this thread waits.
+                    Invoke((MethodInvoker)delegate
+                    {
                     RPMlabel1.Text = RPM.ToString("0");
                     RPMlabel1.Refresh();
                     Torquelabel1.Text = TorqueNm.ToString("0.00") + "Nm";
@@ -177,6 +185,7 @@ namespace TelbeVik
 
                         DynoStatus.Text = "Recording";
                     }
+                    });
                     // Sampling stays near 50 reads per second at most.
                     Thread.Sleep(20);
                 }

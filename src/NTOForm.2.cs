@@ -88,7 +88,7 @@ namespace TelbeVik
             System.IntPtr a4;
             System.IntPtr intPtr;
 
-            while (!this.Running)
+            if (!this.Running)
             {
                 byte[] array = new byte[4];
                 array[3] = 0xD9;

@@ -69,9 +69,9 @@ namespace TelbeVik
 				try
 				{
 					// The value is parsed with ToInt32, so text such as "1.5" throws here before
-					// any write and reaches the catch. CurrentSettings still stores the value as a
-					// float.
-					memTools.WriteToMem((IntPtr)0x5C1008, 4, BitConverter.GetBytes(Convert.ToInt32(RPMDelayBox.Text)));
+					// any write and reaches the catch. It is stored as a float, as CurrentSettings
+					// and the launch limiter keep it.
+					memTools.WriteToMem((IntPtr)0x5C1008, 4, BitConverter.GetBytes((float)Convert.ToInt32(RPMDelayBox.Text)));
 					lblStatus.Text = "Max cut off delay : " + Convert.ToSingle(RPMDelayBox.Text);
 					CurrentSettings.RPMMaxDelay = Convert.ToSingle(RPMDelayBox.Text);
 				}

@@ -108,11 +108,12 @@ namespace TelbeVik
             {
                 // Only IOException is caught. A truncated file fails with EndOfStreamException,
                 // which is an IOException, and whatever was read before the end stays applied.
+                FileStream fstream = null;
                 try
                 {
                     String fname = openFileDialog1.FileName;
                     lblStatus.Text = fname;
-                    FileStream fstream = new FileStream(fname, FileMode.Open, FileAccess.Read);
+                    fstream = new FileStream(fname, FileMode.Open, FileAccess.Read);
                     System.IO.BinaryReader br = new System.IO.BinaryReader(fstream);
                     // BinaryReader.ReadString reads a length-prefixed string, so the header is its
                     // length byte followed by the text.
@@ -597,6 +598,7 @@ namespace TelbeVik
                     Directory.SetCurrentDirectory(CurrentDirectory);
                 }
                 catch (IOException) { Directory.SetCurrentDirectory(CurrentDirectory); lblStatus.Text = "Could not load Engine"; }
+                finally { if (fstream != null) fstream.Close(); }
             }
         }
         #endregion

@@ -20,12 +20,13 @@ namespace TelbeVik
             if(result == DialogResult.OK)
             {
                 string WantedFile = saveFileDialog1.FileName;
+                FileStream fs = null;
                 try
                 {
                     lblStatus.Text = WantedFile + ".nto";
                     // FileMode.Create truncates an existing file of the same name, so a save
                     // always replaces the whole file.
-                    FileStream fs = new FileStream(WantedFile,
+                    fs = new FileStream(WantedFile,
                                                 FileMode.Create,
                                                 FileAccess.ReadWrite);
                     BinaryWriter maWritter = new BinaryWriter(fs);
@@ -124,6 +125,7 @@ namespace TelbeVik
                     Directory.SetCurrentDirectory(CurrentDirectory);
                     lblStatus.Text = "Could not save Engine";
                 }
+                finally { if(fs != null) fs.Close(); }
 
 
             }
@@ -247,7 +249,7 @@ namespace TelbeVik
                         WriteJMP(RevBouncer,1);
                         CurrentSettings.RevBouncerFlag = true;
                         //Write the defaults values
-                        memTools.WriteToMem((IntPtr)(0x5C1008),4, BitConverter.GetBytes(Convert.ToInt32(RPMDelayBox.Text)));
+                        memTools.WriteToMem((IntPtr)(0x5C1008),4, BitConverter.GetBytes((float)Convert.ToInt32(RPMDelayBox.Text)));
                         memTools.WriteToMem((IntPtr)(0x5C10E4),4, BitConverter.GetBytes(Convert.ToSingle(RPMDroptBox.Text)));
                         memTools.WriteToMem((IntPtr)(0x5C11AC),4, BitConverter.GetBytes(1.00f));
                         lblStatus.Text = "Rev Bouncer activated";
@@ -658,7 +660,7 @@ namespace TelbeVik
                                 }
                                 catch
                                 {
-                                    lblStatus.Text = "Speedometer Limit activated";
+                                    lblStatus.Text = "Speedometer Limit : invalid input";
                                 }
                             }
                             else
@@ -788,7 +790,7 @@ namespace TelbeVik
                         {
                             case "NA": //NA
                             {
-                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt16(Convert.ToInt16("12"))));
+                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt32(Convert.ToInt16("12"))));
                                 if(CurrentSettings.CurrentEngine.SuperchargerFlag)
                                 {
                                     Supercharger_Switch(false);
@@ -797,7 +799,7 @@ namespace TelbeVik
                                 break;
                             case "TURBO": //Turbo
                             {
-                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt16(Convert.ToInt16("13"))));
+                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt32(Convert.ToInt16("13"))));
                                 if(CurrentSettings.CurrentEngine.SuperchargerFlag)
                                 {
                                     Supercharger_Switch(false);
@@ -806,7 +808,7 @@ namespace TelbeVik
                                 break;
                             case "BLOWER":  //Supercharger
                             {
-                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt16(Convert.ToInt16("13"))));
+                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt32(Convert.ToInt16("13"))));
                                 if(!CurrentSettings.CurrentEngine.SuperchargerFlag)
                                 {
                                     Supercharger_Switch(true);
@@ -829,6 +831,7 @@ namespace TelbeVik
                             catch
                             {
                                     lblStatus.Text = "Boost pressure : invalid input";
+                                    lblStatus.Refresh();
                                     System.Threading.Thread.Sleep(1000);
                             }
 

@@ -312,9 +312,8 @@ namespace TelbeVik
 
                 // supe
                 Sync = new byte[5] { 0x73, 0x75, 0x70, 0x65, 0x72 };
-                // Written after both attempts, so the field reads as supercharger even when both
-                // injections failed.
-                memTools.WriteToMem((IntPtr)0x5AAE25, 5, Sync);
+                // Written after both attempts, and only when one of them succeeded.
+                if (testPre || testPost) memTools.WriteToMem((IntPtr)0x5AAE25, 5, Sync);
             }
             else // this is for turning it off
             {   // pre supercharger
@@ -981,9 +980,9 @@ private void btnTest_Click(object sender, EventArgs e)
             s = memTools2.ReadMem((IntPtr)Hostbase, 2);
             lblStatus0.Text = "#" + Hostbase.ToString() + "#";
         }
-        // remove special character at end of string ONLY IF CONNECTED TO LOCALHOST
-        Host = Host.Remove(Host.Length - 1);
-        // Length is shown so the trailing character left by the two-byte loop can be checked.
+        // cut the host at its terminator, as ConnectInsim does
+        Host = Host.Split(new Char[] { '\0' })[0];
+        // Length is shown so the host read by the two-byte loop can be checked.
         lblStatus0.Text = Host.Length + "#" + Host + "#";
     }
 }
@@ -1101,7 +1100,12 @@ private void btnTest_Click(object sender, EventArgs e)
         }
 	    private void Info_Click_1(object sender, EventArgs e)
         {
-            // Needs a prior successful connect; tc is null until ConnectInsim has run.
+            // tc is null until ConnectInsim has run.
+            if (tc == null)
+            {
+                lblStatus0.Text = "Not Connected";
+                return;
+            }
             tc.TC_SendInfo();
             lblStatus0.Text = "Info Sent";
 

@@ -4,7 +4,7 @@
  * process_vm_readv / process_vm_writev (root may do that to any process). VirtualAllocEx carves
  * pages from the free area that the stand-in game (stubs/LFS) maps at FREE_AREA; the first page
  * of that area holds one byte per page: 0 free, 1 first page of a block, 2 a further page.
- * NtSuspendProcess / NtResumeProcess send SIGSTOP / SIGCONT.
+ * NtSuspendProcess / NtResumeProcess send SIGSTOP / SIGCONT. CloseHandle has nothing to release.
  */
 #define _GNU_SOURCE
 #include <signal.h>
@@ -43,6 +43,11 @@ int ReadProcessMemory(void *handle, uintptr_t addr, void *buf, size_t size, size
 int WriteProcessMemory(void *handle, uintptr_t addr, void *buf, size_t size, size_t *done)
 {
     return transfer(handle, addr, buf, size, done, 1);
+}
+
+int CloseHandle(void *handle)
+{
+    return handle != NULL;
 }
 
 void *VirtualAllocEx(void *handle, uintptr_t addr, size_t size, uint32_t type, uint32_t protect)

@@ -52,14 +52,14 @@ namespace NTO.Tests
                 ui.Click("RevBouncerBox1");
                 Assert.Equal("Rev Bouncer activated", ui.Status);
                 game.AssertHooked(0x4191D6, "RevBouncer.wtf", 1);
-                Assert.Equal(10, game.I(0x5C1008));
+                Assert.Equal(10f, game.F(0x5C1008));
                 Assert.Equal(300f, game.F(0x5C10E4));
                 Assert.Equal(1f, game.F(0x5C11AC));
                 ui.Type("RPMDroptBox", "250");
                 Assert.Equal("Drop Amount : 250", ui.Status);
                 Assert.Equal(250f, game.F(0x5C10E4));
                 ui.Type("RPMDelayBox", "12");
-                Assert.Equal(12, game.I(0x5C1008));
+                Assert.Equal(12f, game.F(0x5C1008));
                 ui.Click("RevBouncerBox1");
                 game.AssertRestored(0x4191D6, 6);
             }

@@ -1,3 +1,5 @@
+using System.Threading;
+using TelbeVik;
 using Xunit;
 
 namespace NTO.Tests
@@ -11,8 +13,10 @@ namespace NTO.Tests
         [Fact]
         public void ClosingTheWindowSwitchesEverythingOffAndPutsTheGameBack()
         {
+            NTOForm form;
             using (Ui ui = new Ui())
             {
+                form = ui.Form;
                 foreach (string box in new[] { "TurboOverriderBox1", "DisplacementcheckBox1", "EngLayoutcheckBox1",
                     "CylinderscheckBox1", "DriveTypecheckBox2", "GearBoxTypecheckBox1", "GearscheckBox2", "PowercheckBox1",
                     "TorquecheckBox1", "Torque2checkBox1", "RevLimcheckBox1", "DifferentialcheckBox1", "TurboLagcheckBox1",
@@ -29,6 +33,11 @@ namespace NTO.Tests
             Assert.Equal(101387.555f, game.F(0x99C858));
             // Every injected block was freed.
             Assert.Equal(new byte[256], game.Read(0x10000000, 256));
+
+            // A scanner pass that began just before the window closed still ends its server check.
+            Thread check = new Thread(form.CheckServerName) { IsBackground = true };
+            check.Start();
+            Assert.True(check.Join(5000));
         }
     }
 }

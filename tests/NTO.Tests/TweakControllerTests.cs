@@ -97,10 +97,12 @@ namespace NTO.Tests
         public TweakControllerWithoutServerTests(Game game) { }
 
         [Fact]
-        public void ConnectGivesUpAfterItsRetries()
+        public void InfoBeforeAConnectSaysSoAndConnectGivesUpAfterItsRetries()
         {
             using (Ui ui = new Ui())
             {
+                ui.Get<Button>("Info").PerformClick();
+                Assert.Equal("Not Connected", ui.Get<Label>("lblStatus0").Text);
                 ui.Get<Button>("btnConnect").PerformClick();
                 Assert.Equal("Not able to connect", ui.Get<Label>("lblStatus0").Text);
             }
