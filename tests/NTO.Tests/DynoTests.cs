@@ -30,7 +30,9 @@ namespace NTO.Tests
                 Ui.Until(() => (dyno = Application.OpenForms["Dyno"] as Dyno) != null);
                 game.AssertHooked(0x44BD42, "DynoSpy.wtf", 2);
                 // The dyno's scan thread leaves its window's controls to the window's thread.
-                Control.CheckForIllegalCrossThreadCalls = true;
+                bool offThread = false;
+                Label torqueLabel = Ui.Field<Label>(typeof(Dyno), dyno, "Torquelabel1");
+                torqueLabel.TextChanged += (s, e) => offThread |= torqueLabel.InvokeRequired;
                 Ui.Until(() => dyno.DynoStatus.Text == "Recording", 20000);
                 Assert.True(Ui.Field<Chart>(typeof(Dyno), dyno, "chart1").Series["Torque"].Points.FindMaxByValue("Y").XValue > 1500);
 
@@ -43,7 +45,7 @@ namespace NTO.Tests
                 double torque = 250 * (1 - Math.Pow((rpm - 4500) / 5000, 2));
                 Assert.Equal(torque * 0.7376 * rpm / 5252, double.Parse(power[0], CultureInfo.InvariantCulture), 1);
                 Assert.Equal(double.Parse(power[0], CultureInfo.InvariantCulture) * 0.7457, double.Parse(power[1], CultureInfo.InvariantCulture), 1);
-                Control.CheckForIllegalCrossThreadCalls = false;
+                Assert.False(offThread);
 
                 // Closing the dyno ends its thread; the scanner then takes the spy out.
                 dyno.Invoke((Action)dyno.Close);
