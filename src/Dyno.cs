@@ -87,7 +87,6 @@ namespace TelbeVik
                 float RPM = 0;
                 float TorqueNm = 0;
                 float TorqueLb = 0;
-                float PowerPS = 0;
                 float PowerHP = 0;
                 float MaxTorqueLb = 0;
                 float MaxTorqueNm = 0;
@@ -121,7 +120,7 @@ namespace TelbeVik
                     TorqueLb = TorqueNm * 0.7376f;
                     // Horsepower from torque: lbft × RPM / 5252. For example, 200 lbft at 5252 RPM
                     // gives 200 HP, so the label's "HP" matches this value.
-                    PowerPS = TorqueLb * RPM / 5252f;
+                    PowerHP = TorqueLb * RPM / 5252f;
 
                    ReadMemBytes = DynoMemTools.ReadMem(CarStateAddr, 4);
                    // After subtracting one, only the value 3 (raw 4) arms or records a run.
@@ -136,7 +135,7 @@ namespace TelbeVik
                     RPMlabel1.Refresh();
                     Torquelabel1.Text = TorqueNm.ToString("0.00") + "Nm";
                     Torquelabel1.Refresh();
-                    Powerlabel1.Text = PowerPS.ToString("0.00") + "HP";
+                    Powerlabel1.Text = PowerHP.ToString("0.00") + "HP";
                     Powerlabel1.Refresh();
 
                     
@@ -163,7 +162,7 @@ namespace TelbeVik
                     {
                         // X is an Int32, matching the Power series' XValueType.
                         chart1.Series["Torque"].Points.AddXY(Convert.ToInt32(RPM), Convert.ToDouble(TorqueLb));
-                        chart1.Series["Power"].Points.AddXY(Convert.ToInt32(RPM), PowerPS);
+                        chart1.Series["Power"].Points.AddXY(Convert.ToInt32(RPM), PowerHP);
 
                         // The peaks are searched over every point of the current run. The series
                         // is never empty here because a point was just added.

@@ -22,7 +22,7 @@ namespace TelbeVik
         string CurrentDirectory = "";
         public String ServerName = "";                  // Set all 3 Server settings in Form1
         public String LFSVersion = "";                  //
-        MemoryEditingToolsTC memTools2 = new MemoryEditingToolsTC();
+        MemoryEditingToolsTC memToolsTC = new MemoryEditingToolsTC();
         public String Host = "203.0.113.10";                                            // Local server ip address
         public int Port = 3000;                                                         // Server port number
         String username = "";                                                           // Your Outgauge Username 
@@ -30,11 +30,11 @@ namespace TelbeVik
         ArrayList WheelShopFront = new ArrayList();
         ArrayList WheelShopRear = new ArrayList();
         public WheelBank Wheels = new WheelBank();
-        System.Threading.Thread thread;                 // Scanner
-        System.Threading.Thread t;                      // Dyno window
+        System.Threading.Thread scannerThread;          // Scanner
+        System.Threading.Thread dynoWindowThread;       // Dyno window
         Connection tc;                                  // Tweak Controller
         bool DynoRequest = false;
-        bool Al = false;                                // Server allowed
+        bool ServerAllowed = false;                     // Server allowed
         bool Ingame = false;
         bool launching = false;
         uint ProcID;

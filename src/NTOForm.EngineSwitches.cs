@@ -27,11 +27,11 @@ namespace TelbeVik
             /// Hack; a missing file makes File.Open throw out of the constructor, before any try in
             /// the callers.
             /// </summary>
-            public Hack(string mypath, IntPtr eP)
+            public Hack(string path, IntPtr entryPoint)
             {
-                path = mypath;
-                entryPoint = eP;
-                using (BinaryReader reader = new BinaryReader(File.Open(mypath, FileMode.Open)))
+                this.path = path;
+                this.entryPoint = entryPoint;
+                using (BinaryReader reader = new BinaryReader(File.Open(path, FileMode.Open)))
                 {
                     // The whole file becomes the payload, so size is always the file length and
                     // Opcodes.Length equals size.
@@ -959,7 +959,7 @@ private void btnTest_Click(object sender, EventArgs e)
     
 
     // for testing functions
-    memTools2.FindHandle();
+    memToolsTC.FindHandle();
     // FindHandle sets ProcessHandle; zero means the game process was not found.
     if ((int)ProcessHandle == 0)
     {
@@ -969,7 +969,7 @@ private void btnTest_Click(object sender, EventArgs e)
     {
         Host = "";
         int Hostbase = 0x7FB480;
-        byte[] s = memTools2.ReadMem((IntPtr)Hostbase, 2);
+        byte[] s = memToolsTC.ReadMem((IntPtr)Hostbase, 2);
         string st = Encoding.ASCII.GetString(s);
         // Reads two bytes at a time and stops only when the first byte of a pair is zero, so a
         // terminator in the second byte is appended to Host.
@@ -977,7 +977,7 @@ private void btnTest_Click(object sender, EventArgs e)
         {
             Host += Encoding.ASCII.GetString(s);
             Hostbase += 2;
-            s = memTools2.ReadMem((IntPtr)Hostbase, 2);
+            s = memToolsTC.ReadMem((IntPtr)Hostbase, 2);
             lblStatus0.Text = "#" + Hostbase.ToString() + "#";
         }
         // cut the host at its terminator, as ConnectInsim does
@@ -1019,7 +1019,7 @@ private void btnTest_Click(object sender, EventArgs e)
         public void ConnectInsim()
         {
             // Connect over TC
-            memTools2.FindHandle();
+            memToolsTC.FindHandle();
             // Same handle check as btnTest; nothing is read or sent without a game process.
             if ((int)ProcessHandle == 0)
             {
@@ -1036,7 +1036,7 @@ private void btnTest_Click(object sender, EventArgs e)
 
                 Host = "";
                 int Hostbase = 0x7FB480;
-                byte[] s = memTools2.ReadMem((IntPtr)Hostbase, 2);
+                byte[] s = memToolsTC.ReadMem((IntPtr)Hostbase, 2);
                 string st = Encoding.ASCII.GetString(s);
                 // Same two-byte walk as btnTest; an odd-length host ends with its last character
                 // paired with the zero byte.
@@ -1044,7 +1044,7 @@ private void btnTest_Click(object sender, EventArgs e)
                 {
                     Host += Encoding.ASCII.GetString(s);
                     Hostbase += 2;
-                    s = memTools2.ReadMem((IntPtr)Hostbase, 2);
+                    s = memToolsTC.ReadMem((IntPtr)Hostbase, 2);
                     lblStatus0.Text = "#" + Hostbase.ToString() + "#";
                 }
                 string[] split = Host.Split(new Char[] { '\0' });
@@ -1087,7 +1087,7 @@ private void btnTest_Click(object sender, EventArgs e)
                 lblStatus0.Text = "Connection OK";
 
                 // Store username for cross-reference
-                s = memTools2.ReadMem((IntPtr)0x99BC84, 23);
+                s = memToolsTC.ReadMem((IntPtr)0x99BC84, 23);
                 // All 23 bytes are decoded, including any zero bytes after the name, and the
                 // string goes to TC_INIT as it is.
                 username = Encoding.ASCII.GetString(s);
@@ -1110,8 +1110,8 @@ private void btnTest_Click(object sender, EventArgs e)
             lblStatus0.Text = "Info Sent";
 
             // read power
-            float power = memTools2.ReadPower();
-            if (memTools2.errorFlag == false)
+            float power = memToolsTC.ReadPower();
+            if (memToolsTC.errorFlag == false)
             {
                 lblStatus0.Text = power.ToString();
             }

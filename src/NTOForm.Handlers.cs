@@ -16,7 +16,7 @@ namespace TelbeVik
 			// CurrentDirectory is captured before the scanner thread starts.
 			CurrentDirectory = Environment.CurrentDirectory;
 			// Start scanner
-			thread = new Thread(ScanThread); thread.Start();
+			scannerThread = new Thread(ScanThread); scannerThread.Start();
 		}
 		private void NTOForm_FormClosing(Object sender, FormClosingEventArgs e)
 		{
@@ -333,7 +333,7 @@ namespace TelbeVik
 				}
 			}
 		}
-		private void RimWidthtrackBar1_CheckedChanged(System.Object sender, System.EventArgs e)
+		private void RimWidthtrackBar1_Scroll(System.Object sender, System.EventArgs e)
 		{
 			if (ProcessHandle != IntPtr.Zero)
 			{
@@ -351,7 +351,7 @@ namespace TelbeVik
 		{
 			TyreWarmers_Switch(TyreWarmercheckBox1.Checked);
 		}
-		private void TireWarmertrackBar1_CheckedChanged(System.Object sender, System.EventArgs e)
+		private void TireWarmertrackBar1_Scroll(System.Object sender, System.EventArgs e)
 		{
 			if (ProcessHandle != IntPtr.Zero)
 			{
@@ -485,7 +485,7 @@ namespace TelbeVik
 				}
 			}
 		}
-		private void Displacement_CheckedChanged(System.Object sender, System.EventArgs e)
+		private void DisplacementcheckBox1_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
 			Displacement_Switch(DisplacementcheckBox1.Checked);
 		}
@@ -614,7 +614,7 @@ namespace TelbeVik
 		{
 			RubberCompound_Switch(RubberCompoundcheckBox1.Checked);
 		}
-		private void RubberCompoundlistBox1_SelectChanged(System.Object sender, System.EventArgs e)
+		private void RubberCompoundcomboBox1_SelectedIndexChanged(System.Object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -687,11 +687,11 @@ namespace TelbeVik
 				lblStatus.Text = "Gearbox type : can't write memory";
 			}
 		}
-		private void GearscheckBox1_CheckedChanged(System.Object sender, System.EventArgs e)
+		private void GearscheckBox2_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
 			Gears_Switch(GearscheckBox2.Checked);
 		}
-		private void GearstextBox1_input(System.Object sender, System.EventArgs e)
+		private void GearstextBox1_LostFocus(System.Object sender, System.EventArgs e)
 		{
 			if (ProcessHandle != IntPtr.Zero && GearstextBox1.Text != null && GearstextBox1.Text != "")
 			{

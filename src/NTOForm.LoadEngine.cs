@@ -118,11 +118,11 @@ namespace TelbeVik
                     // BinaryReader.ReadString reads a length-prefixed string, so the header is its
                     // length byte followed by the text.
                     String header = br.ReadString();
-                    Boolean boolT;
-                    String str;
+                    Boolean flag;
+                    String wheelName;
                     Int32 type;
-                    Wheel wToSet, rWToSet;
-                    Boolean boolT2, boolT3;
+                    Wheel frontWheel, rearWheel;
+                    Boolean weightFlag, turboFlag;
 
                     // NTO04, NTO05 and NTO06 share one layout and differ only in the versioned
                     // blocks further down. Fields carry no tags, so every read must stay in
@@ -147,10 +147,10 @@ namespace TelbeVik
 
                         // Here a flag comes before its value. The legacy branch below stores each
                         // value first and its flag after.
-                        boolT = br.ReadBoolean();
-                        if (CurrentSettings.CurrentEngine.SuperchargerFlag != boolT)
+                        flag = br.ReadBoolean();
+                        if (CurrentSettings.CurrentEngine.SuperchargerFlag != flag)
                         {
-                            CurrentSettings.CurrentEngine.SuperchargerFlag = boolT;
+                            CurrentSettings.CurrentEngine.SuperchargerFlag = flag;
                             Supercharger_Switch(CurrentSettings.CurrentEngine.SuperchargerFlag);
                         }
                         // Only 0, 1 and 2 are handled. Any other byte leaves the label and the
@@ -181,125 +181,125 @@ namespace TelbeVik
 
                         // The flag is read before the displacement value. The switch runs after
                         // the text box holds the new value.
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Displacement = br.ReadSingle();
                         DisplacementtextBox1.Text = CurrentSettings.CurrentEngine.Displacement.ToString();
-                        if (boolT != DisplacementcheckBox1.Checked)
+                        if (flag != DisplacementcheckBox1.Checked)
                         {
-                            DisplacementcheckBox1.Checked = boolT;
+                            DisplacementcheckBox1.Checked = flag;
                             Displacement_Switch(DisplacementcheckBox1.Checked);
                             DisplacementcheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.EngLayout = br.ReadByte();
                         if (CurrentSettings.CurrentEngine.EngLayout == 0) { EngLayoutlabel1.Text = "INLINE"; } else if (CurrentSettings.CurrentEngine.EngLayout == 1) { EngLayoutlabel1.Text = "FLAT"; } else { EngLayoutlabel1.Text = "VEE"; }
-                        if (boolT != EngLayoutcheckBox1.Checked)
+                        if (flag != EngLayoutcheckBox1.Checked)
                         {
-                            EngLayoutcheckBox1.Checked = boolT;
+                            EngLayoutcheckBox1.Checked = flag;
                             EngineLayout_Switch(EngLayoutcheckBox1.Checked);
                             EngLayoutcheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Cylinders = br.ReadByte();
                         CylinderstextBox1.Text = CurrentSettings.CurrentEngine.Cylinders.ToString();
-                        if (boolT != CylinderscheckBox1.Checked)
+                        if (flag != CylinderscheckBox1.Checked)
                         {
-                            CylinderscheckBox1.Checked = boolT;
+                            CylinderscheckBox1.Checked = flag;
                             Cylinders_Switch(CylinderscheckBox1.Checked);
                             CylinderscheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.DriveType = br.ReadByte();
                         if (CurrentSettings.CurrentEngine.DriveType == 1) { DriveTypelabel1.Text = "RWD"; } else if (CurrentSettings.CurrentEngine.DriveType == 2) { DriveTypelabel1.Text = "FWD"; } else { DriveTypelabel1.Text = "AWD"; }
-                        if (boolT != DriveTypecheckBox2.Checked)
+                        if (flag != DriveTypecheckBox2.Checked)
                         {
-                            DriveTypecheckBox2.Checked = boolT;
+                            DriveTypecheckBox2.Checked = flag;
                             DriveType_Switch(DriveTypecheckBox2.Checked);
                             DriveTypecheckBox2.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.GearBoxType = br.ReadByte();
                         // The file stores the gearbox type 1-based, while the combo index is
                         // 0-based. Example: type 3 selects index 2.
                         GearBoxTypecomboBox1.SelectedIndex = CurrentSettings.CurrentEngine.GearBoxType - 1;
                         GearBoxTypecomboBox1.Refresh();
-                        if (boolT != GearBoxTypecheckBox1.Checked)
+                        if (flag != GearBoxTypecheckBox1.Checked)
                         {
-                            GearBoxTypecheckBox1.Checked = boolT;
+                            GearBoxTypecheckBox1.Checked = flag;
                             GearBoxType_Switch(GearBoxTypecheckBox1.Checked);
                             GearBoxTypecheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Gears = br.ReadByte();
                         GearstextBox1.Text = CurrentSettings.CurrentEngine.Gears.ToString();
-                        if (boolT != GearscheckBox2.Checked)
+                        if (flag != GearscheckBox2.Checked)
                         {
-                            GearscheckBox2.Checked = boolT;
+                            GearscheckBox2.Checked = flag;
                             Gears_Switch(GearscheckBox2.Checked);
                             GearscheckBox2.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Power = br.ReadSingle();
                         PowertextBox1.Text = CurrentSettings.CurrentEngine.Power.ToString();
-                        if (boolT != PowercheckBox1.Checked)
+                        if (flag != PowercheckBox1.Checked)
                         {
-                            PowercheckBox1.Checked = boolT;
+                            PowercheckBox1.Checked = flag;
                             Power_Switch(PowercheckBox1.Checked);
                             PowercheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Torque = br.ReadSingle();
                         TorquetextBox1.Text = CurrentSettings.CurrentEngine.Torque.ToString();
-                        if (boolT != TorquecheckBox1.Checked)
+                        if (flag != TorquecheckBox1.Checked)
                         {
-                            TorquecheckBox1.Checked = boolT;
+                            TorquecheckBox1.Checked = flag;
                             Torque_Switch(TorquecheckBox1.Checked);
                             TorquecheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Torque2 = br.ReadSingle();
                         Torque2textBox1.Text = CurrentSettings.CurrentEngine.Torque2.ToString();
-                        if (boolT != Torque2checkBox1.Checked)
+                        if (flag != Torque2checkBox1.Checked)
                         {
-                            Torque2checkBox1.Checked = boolT;
+                            Torque2checkBox1.Checked = flag;
                             Torque2_Switch(Torque2checkBox1.Checked);
                             Torque2checkBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.RevLim = br.ReadSingle();
                         RevLimtextBox1.Text = CurrentSettings.CurrentEngine.RevLim.ToString();
-                        if (boolT != RevLimcheckBox1.Checked)
+                        if (flag != RevLimcheckBox1.Checked)
                         {
-                            RevLimcheckBox1.Checked = boolT;
+                            RevLimcheckBox1.Checked = flag;
                             RevLim_Switch(RevLimcheckBox1.Checked);
                             RevLimcheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.Differential = br.ReadByte();
                         if (CurrentSettings.CurrentEngine.Differential == 2) { DiffTypelabel1.Text = "VISC."; } else { DiffTypelabel1.Text = "LSD"; }
-                        if (boolT != DifferentialcheckBox1.Checked)
+                        if (flag != DifferentialcheckBox1.Checked)
                         {
-                            DifferentialcheckBox1.Checked = boolT;
+                            DifferentialcheckBox1.Checked = flag;
                             Differential_Switch(DifferentialcheckBox1.Checked);
                             DifferentialcheckBox1.Refresh();
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CurrentEngine.TurboLag = br.ReadSingle();
                         TurboLagtextBox1.Text = CurrentSettings.CurrentEngine.TurboLag.ToString();
-                        if (boolT != TurboLagcheckBox1.Checked)
+                        if (flag != TurboLagcheckBox1.Checked)
                         {
-                            TurboLagcheckBox1.Checked = boolT;
+                            TurboLagcheckBox1.Checked = flag;
                             TurboLag_Switch(TurboLagcheckBox1.Checked);
                             TurboLagcheckBox1.Refresh();
                         }
@@ -307,26 +307,26 @@ namespace TelbeVik
                         // The engine position block exists only from NTO05 on. An NTO04 file goes
                         // straight to the steer lock flag.
                         if (header != "NTO04") {
-                            boolT = br.ReadBoolean();
+                            flag = br.ReadBoolean();
                             CurrentSettings.CurrentEngine.EnginePos = br.ReadSingle();
                             EnginePostextBox1.Text = CurrentSettings.CurrentEngine.EnginePos.ToString();
-                            if (boolT != EnginePoscheckBox1.Checked)
+                            if (flag != EnginePoscheckBox1.Checked)
                             {
-                                EnginePoscheckBox1.Checked = boolT;
+                                EnginePoscheckBox1.Checked = flag;
                                 EnginePos_Switch(EnginePoscheckBox1.Checked);
                                 EnginePoscheckBox1.Refresh();
                             }
                         }
 
                         // The steer lock entry is a bare flag with no value.
-                        boolT = br.ReadBoolean();
-                        if (boolT != SteerlockBox1.Checked)
+                        flag = br.ReadBoolean();
+                        if (flag != SteerlockBox1.Checked)
                         {
-                            SteerlockBox1.Checked = boolT;
+                            SteerlockBox1.Checked = flag;
                             Steerlock_Switch(SteerlockBox1.Checked);
                             SteerlockBox1.Refresh();
                         }
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.TyreWarmers_Value = br.ReadSingle();
                         // Zero means off and maps to position 0. Any other value maps by (value -
                         // 2000) / 6.5. Example: 2650 gives bar 100. Convert.ToInt32 rounds half to
@@ -337,76 +337,76 @@ namespace TelbeVik
                         TireWarmertrackBar1.Refresh();
                         // TyreWarmersFlag is updated only when the check box changes. A matching
                         // flag leaves CurrentSettings.TyreWarmersFlag as it was.
-                        if (boolT != TyreWarmercheckBox1.Checked) { TyreWarmercheckBox1.Checked = boolT; TyreWarmers_Switch(TyreWarmercheckBox1.Checked); TyreWarmercheckBox1.Refresh(); CurrentSettings.TyreWarmersFlag = boolT; }
+                        if (flag != TyreWarmercheckBox1.Checked) { TyreWarmercheckBox1.Checked = flag; TyreWarmers_Switch(TyreWarmercheckBox1.Checked); TyreWarmercheckBox1.Refresh(); CurrentSettings.TyreWarmersFlag = flag; }
 
-                        boolT = br.ReadBoolean();
-                        if (boolT != SmokeMaximizerCheckBox1.Checked) { SmokeMaximizerCheckBox1.Checked = boolT; SmokeMaximizer_Switch(SmokeMaximizerCheckBox1.Checked); SmokeMaximizerCheckBox1.Refresh(); }
-                        boolT = br.ReadBoolean();
-                        if (boolT != DTDBox1.Checked) { DTDBox1.Checked = boolT; DTDD1_Switch(DTDBox1.Checked); DTDBox1.Refresh(); }
+                        flag = br.ReadBoolean();
+                        if (flag != SmokeMaximizerCheckBox1.Checked) { SmokeMaximizerCheckBox1.Checked = flag; SmokeMaximizer_Switch(SmokeMaximizerCheckBox1.Checked); SmokeMaximizerCheckBox1.Refresh(); }
+                        flag = br.ReadBoolean();
+                        if (flag != DTDBox1.Checked) { DTDBox1.Checked = flag; DTDD1_Switch(DTDBox1.Checked); DTDBox1.Refresh(); }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.Speedometer_Value = br.ReadSingle();
                         SpeedometertextBox1.Text = CurrentSettings.Speedometer_Value.ToString();
-                        if (boolT != SpeedometercheckBox1.Checked) { SpeedometercheckBox1.Checked = boolT; Speedometer_Switch(SpeedometercheckBox1.Checked); SpeedometercheckBox1.Refresh(); }
+                        if (flag != SpeedometercheckBox1.Checked) { SpeedometercheckBox1.Checked = flag; Speedometer_Switch(SpeedometercheckBox1.Checked); SpeedometercheckBox1.Refresh(); }
                         // One flag covers both rev bouncer values. Drop and max delay follow it in
                         // that order.
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.RPMDrop = br.ReadSingle();
                         RPMDroptBox.Text = CurrentSettings.RPMDrop.ToString();
                         CurrentSettings.RPMMaxDelay = br.ReadSingle();
                         RPMDelayBox.Text = CurrentSettings.RPMMaxDelay.ToString();
-                        if (boolT != RevBouncerBox1.Checked) { RevBouncerBox1.Checked = boolT; RevBouncer_Switch(RevBouncerBox1.Checked); RevBouncerBox1.Refresh(); }
+                        if (flag != RevBouncerBox1.Checked) { RevBouncerBox1.Checked = flag; RevBouncer_Switch(RevBouncerBox1.Checked); RevBouncerBox1.Refresh(); }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         // The custom wheel check box is enabled only while the wheel shop flag is
                         // on.
-                        if (boolT != WheelShopcheckBox1.Checked) { WheelShopcheckBox1.Checked = boolT; CustomWS.Enabled = boolT; WheelShop_Switch(WheelShopcheckBox1.Checked); WheelShopcheckBox1.Refresh(); }
-                        str = br.ReadString();
+                        if (flag != WheelShopcheckBox1.Checked) { WheelShopcheckBox1.Checked = flag; CustomWS.Enabled = flag; WheelShop_Switch(WheelShopcheckBox1.Checked); WheelShopcheckBox1.Refresh(); }
+                        wheelName = br.ReadString();
                         // Both wheel names are always read, even when a name is unknown. A null
                         // result from Wheels.find skips the combo, the setting and the memory
                         // writes for that axle.
-                        wToSet = Wheels.find(str);
-                        if (wToSet != null) { FrontWheelcomboBox1.SelectedItem = wToSet; FrontWheelcomboBox1.Refresh(); CurrentSettings.FrontWheel = str; }
-                        str = br.ReadString();
-                        rWToSet = Wheels.find(str);
-                        if (rWToSet != null) { RearWheelcomboBox1.SelectedItem = rWToSet; RearWheelcomboBox1.Refresh(); CurrentSettings.RearWheel = str; }
+                        frontWheel = Wheels.find(wheelName);
+                        if (frontWheel != null) { FrontWheelcomboBox1.SelectedItem = frontWheel; FrontWheelcomboBox1.Refresh(); CurrentSettings.FrontWheel = wheelName; }
+                        wheelName = br.ReadString();
+                        rearWheel = Wheels.find(wheelName);
+                        if (rearWheel != null) { RearWheelcomboBox1.SelectedItem = rearWheel; RearWheelcomboBox1.Refresh(); CurrentSettings.RearWheel = wheelName; }
                         CurrentSettings.RimWidth_Value = br.ReadSingle();
                         // The rim width multiplier sits on the bar as hundredths above 1. Example:
                         // 1.15 shows as 15.
                         RimWidthtrackBar1.Value = Convert.ToInt32((CurrentSettings.RimWidth_Value - 1) * 100);
-                        if (wToSet != null)
+                        if (frontWheel != null)
                         {
                             // The front fields are not in the same order as the rear ones. Keep
                             // each offset paired with its own field rather than mirroring the rear
                             // block.
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0AC), 4, BitConverter.GetBytes(wToSet.RimHeight));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0AC), 4, BitConverter.GetBytes(frontWheel.RimHeight));
                             // The written rim width is the wheel's own width times the loaded
                             // multiplier. Example: 7 * 1.15 = 8.05.
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0B0), 4, BitConverter.GetBytes(wToSet.RimWidth * CurrentSettings.RimWidth_Value));
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0A8), 4, BitConverter.GetBytes(wToSet.HeightRatio));
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x094), 4, BitConverter.GetBytes(wToSet.TyreWidth));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0B0), 4, BitConverter.GetBytes(frontWheel.RimWidth * CurrentSettings.RimWidth_Value));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0A8), 4, BitConverter.GetBytes(frontWheel.HeightRatio));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x094), 4, BitConverter.GetBytes(frontWheel.TyreWidth));
                         }
-                        if (rWToSet != null)
+                        if (rearWheel != null)
                         {
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0C8), 4, BitConverter.GetBytes(rWToSet.RimHeight));
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0CC), 4, BitConverter.GetBytes(rWToSet.RimWidth * CurrentSettings.RimWidth_Value));
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0D0), 4, BitConverter.GetBytes(rWToSet.HeightRatio));
-                            memTools.WriteToMem((IntPtr)(6033352 + 0x0D4), 4, BitConverter.GetBytes(rWToSet.TyreWidth));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0C8), 4, BitConverter.GetBytes(rearWheel.RimHeight));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0CC), 4, BitConverter.GetBytes(rearWheel.RimWidth * CurrentSettings.RimWidth_Value));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0D0), 4, BitConverter.GetBytes(rearWheel.HeightRatio));
+                            memTools.WriteToMem((IntPtr)(6033352 + 0x0D4), 4, BitConverter.GetBytes(rearWheel.TyreWidth));
                         }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.RubberCompound = br.ReadByte();
                         // Unlike the gearbox type, the rubber compound is stored 0-based and used
                         // directly as the index.
                         RubberCompoundcomboBox1.SelectedIndex = CurrentSettings.RubberCompound;
                         RubberCompoundcomboBox1.Refresh();
-                        if (boolT != RubberCompoundcheckBox1.Checked) { RubberCompoundcheckBox1.Checked = boolT; RubberCompound_Switch(RubberCompoundcheckBox1.Checked); RubberCompoundcheckBox1.Refresh(); }
-                        boolT = br.ReadBoolean();
+                        if (flag != RubberCompoundcheckBox1.Checked) { RubberCompoundcheckBox1.Checked = flag; RubberCompound_Switch(RubberCompoundcheckBox1.Checked); RubberCompoundcheckBox1.Refresh(); }
+                        flag = br.ReadBoolean();
                         CurrentSettings.Weight = br.ReadSingle();
                         CarWeighttextBox1.Text = CurrentSettings.Weight.ToString();
-                        if (boolT != CarWeightcheckBox1.Checked) { CarWeightcheckBox1.Checked = boolT; Weight_Switch(CarWeightcheckBox1.Checked); CarWeightcheckBox1.Refresh(); }
+                        if (flag != CarWeightcheckBox1.Checked) { CarWeightcheckBox1.Checked = flag; Weight_Switch(CarWeightcheckBox1.Checked); CarWeightcheckBox1.Refresh(); }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.CamberFront = br.ReadSingle();
                         // Camber is stored in radians and shown in degrees: 360 * rad / 2π.
                         // Example: 0.0349 rad shows as 2.
@@ -415,9 +415,9 @@ namespace TelbeVik
                         CurrentSettings.CamberRear = br.ReadSingle();
                         CamberReartrackBar1.Value = Convert.ToInt32(360 * (CurrentSettings.CamberRear / 6.283185308));
                         CamberReartrackBar1.Refresh();
-                        if (boolT != CambercheckBox1.Checked) { CambercheckBox1.Checked = boolT; Camber_Switch(CambercheckBox1.Checked); CambercheckBox1.Refresh(); }
+                        if (flag != CambercheckBox1.Checked) { CambercheckBox1.Checked = flag; Camber_Switch(CambercheckBox1.Checked); CambercheckBox1.Refresh(); }
 
-                        boolT = br.ReadBoolean();
+                        flag = br.ReadBoolean();
                         CurrentSettings.WheelTrackFront = br.ReadSingle();
                         // Wheel track is shown in hundredths. Example: 1.55 shows as 155.
                         WheelTrackFronttrackBar2.Value = Convert.ToInt32(CurrentSettings.WheelTrackFront * 100);
@@ -425,13 +425,13 @@ namespace TelbeVik
                         CurrentSettings.WheelTrackRear = br.ReadSingle();
                         WheelTrackReartrackBar1.Value = Convert.ToInt32(CurrentSettings.WheelTrackRear * 100);
                         WheelTrackReartrackBar1.Refresh();
-                        if (boolT != WheelTrackcheckBox1.Checked) { WheelTrackcheckBox1.Checked = boolT; WheelTrack_Switch(WheelTrackcheckBox1.Checked); WheelTrackcheckBox1.Refresh(); }
+                        if (flag != WheelTrackcheckBox1.Checked) { WheelTrackcheckBox1.Checked = flag; WheelTrack_Switch(WheelTrackcheckBox1.Checked); WheelTrackcheckBox1.Refresh(); }
 
                         // Only NTO06 carries the custom wheel block: one flag followed by three
                         // front and three rear floats.
                         if (header == "NTO06") {
-                            boolT = br.ReadBoolean();
-                            if (boolT != CustomWS.Checked) { CustomWS.Checked = boolT; CustomWheelShop_Switch(CustomWS.Checked); CustomWS.Refresh(); }
+                            flag = br.ReadBoolean();
+                            if (flag != CustomWS.Checked) { CustomWS.Checked = flag; CustomWheelShop_Switch(CustomWS.Checked); CustomWS.Refresh(); }
                             CurrentSettings.CustomWheelF1 = br.ReadSingle();
                             cWF1.Text = CurrentSettings.CustomWheelF1.ToString();
                             cWF1.Refresh();
@@ -461,13 +461,13 @@ namespace TelbeVik
                         {
                             CurrentSettings.Weight = br.ReadSingle();
                             CarWeighttextBox1.Text = CurrentSettings.Weight.ToString();
-                            boolT2 = br.ReadBoolean();
+                            weightFlag = br.ReadBoolean();
                             // Weight_Switch runs only when the file flag differs from
                             // CurrentSettings.WeightFlag. The check box is then set from
                             // WeightFlag, not directly from the file.
-                            if (boolT2 != CurrentSettings.WeightFlag)
+                            if (weightFlag != CurrentSettings.WeightFlag)
                             {
-                                Weight_Switch(boolT2);
+                                Weight_Switch(weightFlag);
                             }
                             CarWeightcheckBox1.Checked = CurrentSettings.WeightFlag;
                         }
@@ -552,11 +552,11 @@ namespace TelbeVik
                         Torque2_Switch(Torque2checkBox1.Checked);
                         Torque2checkBox1.Refresh();
 
-                        boolT3 = false;
+                        turboFlag = false;
                         // Legacy files store the turbo only as a boolean, so TurboAttached becomes
                         // 0 or 1 here and BLOWER cannot come from such a file.
-                        boolT3 = br.ReadBoolean();
-                        CurrentSettings.CurrentEngine.TurboAttached = Convert.ToInt32(boolT3);
+                        turboFlag = br.ReadBoolean();
+                        CurrentSettings.CurrentEngine.TurboAttached = Convert.ToInt32(turboFlag);
                         if (CurrentSettings.CurrentEngine.TurboAttached == 1) { TurboStatelabel1.Text = "TURBO"; } else { TurboStatelabel1.Text = "NA"; }
                         switch (CurrentSettings.CurrentEngine.TurboAttached)
                         {

@@ -46,12 +46,11 @@ namespace TelbeVik
             {
                 this.FindHandle();
                 this.memTools.SetProcess(this.ProcessHandle, this.LFSProcess);
-                string value3;
                 byte[] memory = this.memTools.ReadMem((System.IntPtr)5589419, 4u);
-                value3 = System.Text.Encoding.ASCII.GetString(memory);
+                string version = System.Text.Encoding.ASCII.GetString(memory);
                 // Any "H" among the four bytes read sets the version to "H"; everything else gives
                 // "XXX".
-                if (value3.Contains("H"))
+                if (version.Contains("H"))
                 {
                     this.LFSVersion = "H";
                 }
@@ -94,7 +93,7 @@ namespace TelbeVik
                 array[3] = 0xD9;
                 array[2] = 0x90;
                 array[0] = array[1] = 0x90;
-                if (!this.Al)
+                if (!this.ServerAllowed)
                 {
                     this.memTools.WriteToMem((System.IntPtr)4301789, 4u, array);
                 }
@@ -102,7 +101,7 @@ namespace TelbeVik
 
             try
             {
-                this.Al = false;
+                this.ServerAllowed = false;
                 // This throws once the game has exited, and the empty catch then skips the rest of
                 // this pass.
                 System.Diagnostics.Process.GetProcessById((int)this.ProcID);
@@ -110,14 +109,13 @@ namespace TelbeVik
                 this.ServerName = System.Text.Encoding.ASCII.GetString(memory, 0, 30);
                 memory = this.memTools.ReadMem((System.IntPtr)8484668, 4u);
                 value2 = System.BitConverter.ToInt32(memory, 0);
-                // Al set to true marks the server as allowed: the name holds one of these
-                // fragments, or the 4-byte value read is zero. value2 and the last test check the
-                // same bytes.
+                // ServerAllowed turns true when the name holds one of these fragments, or the
+                // 4-byte value read is zero. value2 and the last test check the same bytes.
                 if ((this.ServerName.Contains("TWEAK") || this.ServerName.Contains("Tweak")) || (((((((((((((this.ServerName.Contains("[NTO]") || this.ServerName.Contains("Birdcage")) || this.ServerName.Contains("Fortitude")) || this.ServerName.Contains("^742D ^1Multi^2Mod")) || this.ServerName.Contains("^1DB ^7[SL-Mod+Tweak]")) || this.ServerName.Contains("^1DB ^7Battle-Server")) || this.ServerName.Contains("^1Powerdrift ^7[SL-MOD]")) || this.ServerName.Contains("^1D1 ^6Tweak ^6Battles")) || this.ServerName.Contains("Int'l League of DGAF")) || this.ServerName.Contains("^742D ^2Mo^7D^4rift")) || this.ServerName.Contains("^6[LRT] ^4Demo ^7Multi ^")) || this.ServerName.Contains("^1[^3Vigor^1] ^0Tweak ^1")) || (value2 == 0)) || (System.BitConverter.ToInt32(memory, 0) == 0)))
                 {
-                    this.Al = true;
+                    this.ServerAllowed = true;
                 }
-                if (!this.Al)
+                if (!this.ServerAllowed)
                 {
                     memory = this.memTools.ReadMem((System.IntPtr)10113496, 4u);
                     // Both targets are offsets from a base pointer read from the game. The
@@ -141,14 +139,14 @@ namespace TelbeVik
 
         public void CheckDynoRequest()
         {
-            bool flag2 = false;
-            if (this.t != null)
+            bool dynoOpen = false;
+            if (this.dynoWindowThread != null)
             {
-                flag2 = this.t.IsAlive;
+                dynoOpen = this.dynoWindowThread.IsAlive;
             }
             // The dyno flag is cleared only after the window thread has ended and no new request
             // is pending.
-            if (!flag2 && this.CurrentSettings.DynoSpyFlag && !this.DynoRequest)
+            if (!dynoOpen && this.CurrentSettings.DynoSpyFlag && !this.DynoRequest)
             {
                 this.DynoSpy_Switch(false);
             }
@@ -157,8 +155,8 @@ namespace TelbeVik
                 this.DynoSpy_Switch(true);
                 // The window runs on its own thread with its own message loop. Clearing
                 // DynoRequest means one request opens one window.
-                this.t = new System.Threading.Thread(new System.Threading.ThreadStart(NTOForm.DynoThread));
-                this.t.Start();
+                this.dynoWindowThread = new System.Threading.Thread(new System.Threading.ThreadStart(NTOForm.DynoThread));
+                this.dynoWindowThread.Start();
                 this.DynoRequest = false;
             }
         }
@@ -265,12 +263,12 @@ namespace TelbeVik
             return true;
         }
 
-        public void WriteJMP(Hack TmpHack, int NopCount)
+        public void WriteJMP(Hack hack, int NopCount)
         {
             // Displacement is measured from the end of the 5-byte jump. For example, memAddress
             // 0x500000 and entryPoint 0x401000 give 0x500000 - 0x401005 = 0xFEFFB, stored
             // little-endian in bytes 1 to 4.
-            System.IntPtr intPtr = (System.IntPtr)(long)(uint)((int)TmpHack.memAddress - (int)TmpHack.entryPoint - 5);
+            System.IntPtr intPtr = (System.IntPtr)(long)(uint)((int)hack.memAddress - (int)hack.entryPoint - 5);
             byte[] bytes = System.BitConverter.GetBytes((uint)(int)intPtr);
             // The patch is 5 bytes plus NopCount padding bytes, so it can cover an instruction
             // boundary past the jump.
@@ -282,15 +280,15 @@ namespace TelbeVik
             array[4] = bytes[3];
             if (NopCount > 0)
             {
-                for (int num2 = 1; num2 <= NopCount; num2++)
+                for (int i = 1; i <= NopCount; i++)
                 {
-                    array[4 + num2] = 144;
+                    array[4 + i] = 144;
                 }
             }
             // The process is suspended while the patch is written, so no game thread runs a
             // half-written jump.
             this.memTools.SuspendProcess();
-            this.memTools.WriteToMem(TmpHack.entryPoint, (uint)array.Length, array);
+            this.memTools.WriteToMem(hack.entryPoint, (uint)array.Length, array);
             this.memTools.ResumeProcess();
         }
     }

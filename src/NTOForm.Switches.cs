@@ -29,89 +29,89 @@ namespace TelbeVik
                     fs = new FileStream(WantedFile,
                                                 FileMode.Create,
                                                 FileAccess.ReadWrite);
-                    BinaryWriter maWritter = new BinaryWriter(fs);
+                    BinaryWriter writer = new BinaryWriter(fs);
                     // BinaryWriter stores no field names, so this layout is purely positional:
                     // whatever reads the file must read the same fields, in the same order, with
                     // the same types. The string is length-prefixed, so "NTO06" works as a header
                     // tag.
-                    maWritter.Write("NTO06");
+                    writer.Write("NTO06");
                     // Each setting is a bool flag followed by its value. The value is written even
                     // when the flag is off, so every file has the same layout.
-                    maWritter.Write(CurrentSettings.CurrentEngine.TurboOverriderFlag);
-                    maWritter.Write(CurrentSettings.CurrentEngine.TurboPressure);
-                    maWritter.Write(CurrentSettings.CurrentEngine.SuperchargerFlag);
+                    writer.Write(CurrentSettings.CurrentEngine.TurboOverriderFlag);
+                    writer.Write(CurrentSettings.CurrentEngine.TurboPressure);
+                    writer.Write(CurrentSettings.CurrentEngine.SuperchargerFlag);
                     // Enum-like values are cast to byte and take one byte each, so they must fit
                     // in 0..255 to be stored intact.
-                    maWritter.Write((byte)CurrentSettings.CurrentEngine.TurboAttached);
-                    maWritter.Write(CurrentSettings.CurrentEngine.DisplacementFlag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.Displacement);
-                    maWritter.Write(CurrentSettings.CurrentEngine.EngLayoutFlag);
-                        maWritter.Write((byte)CurrentSettings.CurrentEngine.EngLayout);
-                    maWritter.Write(CurrentSettings.CurrentEngine.CylindersFlag);
-                        maWritter.Write((byte)CurrentSettings.CurrentEngine.Cylinders);
-                    maWritter.Write(CurrentSettings.CurrentEngine.DriveTypeFlag);
-                        maWritter.Write((byte)CurrentSettings.CurrentEngine.DriveType);
-                    maWritter.Write(CurrentSettings.CurrentEngine.GearBoxTypeFlag);
-                        maWritter.Write((byte)CurrentSettings.CurrentEngine.GearBoxType);
-                    maWritter.Write(CurrentSettings.CurrentEngine.GearsFlag);
-                        maWritter.Write((byte)CurrentSettings.CurrentEngine.Gears);
-                    maWritter.Write(CurrentSettings.CurrentEngine.PowerFlag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.Power);
-                    maWritter.Write(CurrentSettings.CurrentEngine.TorqueFlag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.Torque);
-                    maWritter.Write(CurrentSettings.CurrentEngine.Torque2Flag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.Torque2);
-                    maWritter.Write(CurrentSettings.CurrentEngine.RevLimFlag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.RevLim);
-                    maWritter.Write(CurrentSettings.CurrentEngine.DifferentialFlag);
-                        maWritter.Write((byte)CurrentSettings.CurrentEngine.Differential);
-                    maWritter.Write(CurrentSettings.CurrentEngine.TurboLagFlag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.TurboLag);
-                    maWritter.Write(CurrentSettings.CurrentEngine.EnginePosFlag);
-                        maWritter.Write(CurrentSettings.CurrentEngine.EnginePos);
+                    writer.Write((byte)CurrentSettings.CurrentEngine.TurboAttached);
+                    writer.Write(CurrentSettings.CurrentEngine.DisplacementFlag);
+                        writer.Write(CurrentSettings.CurrentEngine.Displacement);
+                    writer.Write(CurrentSettings.CurrentEngine.EngLayoutFlag);
+                        writer.Write((byte)CurrentSettings.CurrentEngine.EngLayout);
+                    writer.Write(CurrentSettings.CurrentEngine.CylindersFlag);
+                        writer.Write((byte)CurrentSettings.CurrentEngine.Cylinders);
+                    writer.Write(CurrentSettings.CurrentEngine.DriveTypeFlag);
+                        writer.Write((byte)CurrentSettings.CurrentEngine.DriveType);
+                    writer.Write(CurrentSettings.CurrentEngine.GearBoxTypeFlag);
+                        writer.Write((byte)CurrentSettings.CurrentEngine.GearBoxType);
+                    writer.Write(CurrentSettings.CurrentEngine.GearsFlag);
+                        writer.Write((byte)CurrentSettings.CurrentEngine.Gears);
+                    writer.Write(CurrentSettings.CurrentEngine.PowerFlag);
+                        writer.Write(CurrentSettings.CurrentEngine.Power);
+                    writer.Write(CurrentSettings.CurrentEngine.TorqueFlag);
+                        writer.Write(CurrentSettings.CurrentEngine.Torque);
+                    writer.Write(CurrentSettings.CurrentEngine.Torque2Flag);
+                        writer.Write(CurrentSettings.CurrentEngine.Torque2);
+                    writer.Write(CurrentSettings.CurrentEngine.RevLimFlag);
+                        writer.Write(CurrentSettings.CurrentEngine.RevLim);
+                    writer.Write(CurrentSettings.CurrentEngine.DifferentialFlag);
+                        writer.Write((byte)CurrentSettings.CurrentEngine.Differential);
+                    writer.Write(CurrentSettings.CurrentEngine.TurboLagFlag);
+                        writer.Write(CurrentSettings.CurrentEngine.TurboLag);
+                    writer.Write(CurrentSettings.CurrentEngine.EnginePosFlag);
+                        writer.Write(CurrentSettings.CurrentEngine.EnginePos);
                     // SteerlockFlag, SmokeMaximizerFlag and DTDFlag are written alone, with no
                     // value after them.
-                    maWritter.Write(CurrentSettings.SteerlockFlag);
-                    maWritter.Write(CurrentSettings.TyreWarmersFlag);
-                        maWritter.Write(CurrentSettings.TyreWarmers_Value);
-                    maWritter.Write(CurrentSettings.SmokeMaximizerFlag);
-                    maWritter.Write(CurrentSettings.DTDFlag);
-                    maWritter.Write(CurrentSettings.SpeedometerFlag);
-                        maWritter.Write(CurrentSettings.Speedometer_Value);
-                    maWritter.Write(CurrentSettings.RevBouncerFlag);
-                        maWritter.Write(CurrentSettings.RPMDrop);
-                        maWritter.Write(CurrentSettings.RPMMaxDelay);
-                    maWritter.Write(CurrentSettings.WheelShopFlag);
+                    writer.Write(CurrentSettings.SteerlockFlag);
+                    writer.Write(CurrentSettings.TyreWarmersFlag);
+                        writer.Write(CurrentSettings.TyreWarmers_Value);
+                    writer.Write(CurrentSettings.SmokeMaximizerFlag);
+                    writer.Write(CurrentSettings.DTDFlag);
+                    writer.Write(CurrentSettings.SpeedometerFlag);
+                        writer.Write(CurrentSettings.Speedometer_Value);
+                    writer.Write(CurrentSettings.RevBouncerFlag);
+                        writer.Write(CurrentSettings.RPMDrop);
+                        writer.Write(CurrentSettings.RPMMaxDelay);
+                    writer.Write(CurrentSettings.WheelShopFlag);
                         // BinaryWriter.Write(string) throws on null, so a missing wheel name
                         // becomes "undefined". This also changes CurrentSettings, not only the
                         // file.
-                        if(CurrentSettings.FrontWheel != null) maWritter.Write(CurrentSettings.FrontWheel);
-                        else { CurrentSettings.FrontWheel = "undefined"; maWritter.Write(CurrentSettings.FrontWheel); }
-                        if(CurrentSettings.RearWheel != null) maWritter.Write(CurrentSettings.RearWheel);
-                        else { CurrentSettings.RearWheel = "undefined"; maWritter.Write(CurrentSettings.RearWheel); }
-                        maWritter.Write(CurrentSettings.RimWidth_Value);
-                    maWritter.Write(CurrentSettings.RubberCompoundFlag);
-                        maWritter.Write((byte)CurrentSettings.RubberCompound);
-                    maWritter.Write(CurrentSettings.WeightFlag);
-                        maWritter.Write(CurrentSettings.Weight);
-                    maWritter.Write(CurrentSettings.CamberFlag);
-                        maWritter.Write(CurrentSettings.CamberFront);
-                        maWritter.Write(CurrentSettings.CamberRear);
-                    maWritter.Write(CurrentSettings.WheelTrackFlag);
-                        maWritter.Write(CurrentSettings.WheelTrackFront);
-                        maWritter.Write(CurrentSettings.WheelTrackRear);
-                    maWritter.Write(CurrentSettings.CustomWheelShopFlag);
-                        maWritter.Write(CurrentSettings.CustomWheelF1);
-                        maWritter.Write(CurrentSettings.CustomWheelF2);
-                        maWritter.Write(CurrentSettings.CustomWheelF3);
-                        maWritter.Write(CurrentSettings.CustomWheelB1);
-                        maWritter.Write(CurrentSettings.CustomWheelB2);
-                        maWritter.Write(CurrentSettings.CustomWheelB3);
+                        if(CurrentSettings.FrontWheel != null) writer.Write(CurrentSettings.FrontWheel);
+                        else { CurrentSettings.FrontWheel = "undefined"; writer.Write(CurrentSettings.FrontWheel); }
+                        if(CurrentSettings.RearWheel != null) writer.Write(CurrentSettings.RearWheel);
+                        else { CurrentSettings.RearWheel = "undefined"; writer.Write(CurrentSettings.RearWheel); }
+                        writer.Write(CurrentSettings.RimWidth_Value);
+                    writer.Write(CurrentSettings.RubberCompoundFlag);
+                        writer.Write((byte)CurrentSettings.RubberCompound);
+                    writer.Write(CurrentSettings.WeightFlag);
+                        writer.Write(CurrentSettings.Weight);
+                    writer.Write(CurrentSettings.CamberFlag);
+                        writer.Write(CurrentSettings.CamberFront);
+                        writer.Write(CurrentSettings.CamberRear);
+                    writer.Write(CurrentSettings.WheelTrackFlag);
+                        writer.Write(CurrentSettings.WheelTrackFront);
+                        writer.Write(CurrentSettings.WheelTrackRear);
+                    writer.Write(CurrentSettings.CustomWheelShopFlag);
+                        writer.Write(CurrentSettings.CustomWheelF1);
+                        writer.Write(CurrentSettings.CustomWheelF2);
+                        writer.Write(CurrentSettings.CustomWheelF3);
+                        writer.Write(CurrentSettings.CustomWheelB1);
+                        writer.Write(CurrentSettings.CustomWheelB2);
+                        writer.Write(CurrentSettings.CustomWheelB3);
                     
                     
                     
                     // Closing the writer flushes it; it is closed before the stream under it.
-                    maWritter.Close();
+                    writer.Close();
                     fs.Close();
                     // The file dialog can change the process's current directory. Resetting it
                     // keeps relative paths such as "obj/..." resolving against CurrentDirectory.

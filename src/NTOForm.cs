@@ -348,7 +348,7 @@ namespace TelbeVik
             this.TireWarmertrackBar1.TabIndex = 3;
             this.TireWarmertrackBar1.TickFrequency = 5;
             this.TireWarmertrackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.TireWarmertrackBar1.Scroll += new System.EventHandler(this.TireWarmertrackBar1_CheckedChanged);
+            this.TireWarmertrackBar1.Scroll += new System.EventHandler(this.TireWarmertrackBar1_Scroll);
             // 
             // TyreWarmerTemplabel1
             // 
@@ -497,7 +497,7 @@ namespace TelbeVik
             this.DisplacementcheckBox1.TabIndex = 25;
             this.DisplacementcheckBox1.Text = "Displacement";
             this.DisplacementcheckBox1.UseVisualStyleBackColor = true;
-            this.DisplacementcheckBox1.Click += new System.EventHandler(this.Displacement_CheckedChanged);
+            this.DisplacementcheckBox1.Click += new System.EventHandler(this.DisplacementcheckBox1_CheckedChanged);
             // 
             // CylinderscheckBox1
             // 
@@ -812,7 +812,7 @@ namespace TelbeVik
             this.GearstextBox1.TabIndex = 41;
             this.GearstextBox1.Text = "6";
             this.GearstextBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.GearstextBox1.Validated += new System.EventHandler(this.GearstextBox1_input);
+            this.GearstextBox1.Validated += new System.EventHandler(this.GearstextBox1_LostFocus);
             // 
             // GearscheckBox2
             // 
@@ -826,7 +826,7 @@ namespace TelbeVik
             this.GearscheckBox2.TabIndex = 40;
             this.GearscheckBox2.Text = "Gears";
             this.GearscheckBox2.UseVisualStyleBackColor = true;
-            this.GearscheckBox2.Click += new System.EventHandler(this.GearscheckBox1_CheckedChanged);
+            this.GearscheckBox2.Click += new System.EventHandler(this.GearscheckBox2_CheckedChanged);
             // 
             // DriveTypelabel1
             // 
@@ -1409,7 +1409,7 @@ namespace TelbeVik
             this.RimWidthtrackBar1.Size = new System.Drawing.Size(104, 18);
             this.RimWidthtrackBar1.TabIndex = 14;
             this.RimWidthtrackBar1.TickFrequency = 5;
-            this.RimWidthtrackBar1.Scroll += new System.EventHandler(this.RimWidthtrackBar1_CheckedChanged);
+            this.RimWidthtrackBar1.Scroll += new System.EventHandler(this.RimWidthtrackBar1_Scroll);
             // 
             // CarWeighttextBox1
             // 
@@ -1459,7 +1459,7 @@ namespace TelbeVik
             this.RubberCompoundcomboBox1.Name = "RubberCompoundcomboBox1";
             this.RubberCompoundcomboBox1.Size = new System.Drawing.Size(90, 20);
             this.RubberCompoundcomboBox1.TabIndex = 18;
-            this.RubberCompoundcomboBox1.SelectedIndexChanged += new System.EventHandler(this.RubberCompoundlistBox1_SelectChanged);
+            this.RubberCompoundcomboBox1.SelectedIndexChanged += new System.EventHandler(this.RubberCompoundcomboBox1_SelectedIndexChanged);
             // 
             // RubberCompoundcheckBox1
             // 

@@ -49,7 +49,7 @@ namespace NTO.Tests
 
                 // Closing the dyno ends its thread; the scanner then takes the spy out.
                 dyno.Invoke((Action)dyno.Close);
-                ui.Get<Thread>("t").Join();
+                ui.Get<Thread>("dynoWindowThread").Join();
                 Ui.Until(() => !ui.Form.CurrentSettings.DynoSpyFlag);
                 game.AssertRestored(0x44BD42, 7);
             }

@@ -176,7 +176,7 @@ namespace NTO.Tests
             if (!Form.IsDisposed) Form.Close();
             Application.DoEvents();
             // As the program's exit does, wait for the scanner to see Running cleared and end.
-            Get<Thread>("thread").Join();
+            Get<Thread>("scannerThread").Join();
         }
     }
 }
