@@ -102,7 +102,6 @@ namespace TelbeVik
                 FindHandle();
                 DynoMemTools.SetProcess(ProcessHandle, LFSProcess);
                 ReadMemBytes = DynoMemTools.ReadMem((IntPtr)0x9A51D8, 4);
-                int mainstructadd = (int)((long)BitConverter.ToUInt32(ReadMemBytes, 0));
 
                 IntPtr RPMaddr = (IntPtr)(0x5C1194);
                 IntPtr CarStateAddr = (IntPtr)(0x5C1198);
@@ -115,7 +114,7 @@ namespace TelbeVik
                     RPM = BitConverter.ToSingle(ReadMemBytes, 0)*10;
 
                     ReadMemBytes = DynoMemTools.ReadMem(TorqueAddr, 4);
-                    TorqueNm = BitConverter.ToSingle(ReadMemBytes, 0)*1;
+                    TorqueNm = BitConverter.ToSingle(ReadMemBytes, 0);
                     // 1 Nm is 0.7376 lbft, so 100 Nm becomes 73.76 lbft. The chart plots lbft.
                     TorqueLb = TorqueNm * 0.7376f;
                     // Horsepower from torque: lbft × RPM / 5252. For example, 200 lbft at 5252 RPM

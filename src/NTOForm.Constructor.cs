@@ -78,8 +78,6 @@ namespace TelbeVik
         /// </summary>
         public NTOForm()
         {
-            new GlobalSettings();
-
             #region ////////////////////////////////////// Custom Wheels /////////////////////////////////////////////////
 
             // Width, Height, Radius, Rim

@@ -338,7 +338,7 @@ namespace TelbeVik
                 memTools.WriteToMem((IntPtr)0x44BF2E, (uint)o2.Length, o2);
 
                 // clear flag at 5C11A8 to stop carryover of previous fill for next run
-                byte[] zeroFill = BitConverter.GetBytes((Int32)0);
+                byte[] zeroFill = BitConverter.GetBytes(0);
                 memTools.WriteToMem((IntPtr)0x5C11A8, 4, zeroFill);
 
                 try
@@ -970,7 +970,6 @@ private void btnTest_Click(object sender, EventArgs e)
         Host = "";
         int Hostbase = 0x7FB480;
         byte[] s = memToolsTC.ReadMem((IntPtr)Hostbase, 2);
-        string st = Encoding.ASCII.GetString(s);
         // Reads two bytes at a time and stops only when the first byte of a pair is zero, so a
         // terminator in the second byte is appended to Host.
         while (s[0] != 0)
@@ -1037,7 +1036,6 @@ private void btnTest_Click(object sender, EventArgs e)
                 Host = "";
                 int Hostbase = 0x7FB480;
                 byte[] s = memToolsTC.ReadMem((IntPtr)Hostbase, 2);
-                string st = Encoding.ASCII.GetString(s);
                 // Same two-byte walk as btnTest; an odd-length host ends with its last character
                 // paired with the zero byte.
                 while (s[0] != 0)

@@ -187,8 +187,7 @@ namespace TelbeVik
 					memTools.WriteToMem((IntPtr)0x5C105C, 4, BitConverter.GetBytes(tempWheel.TyreWidth));
 				}
 				// Update current wheel to save
-				Wheel tempWheel2 = (Wheel)FrontWheelcomboBox1.SelectedItem;
-				CurrentSettings.FrontWheel = tempWheel2.Id;
+				CurrentSettings.FrontWheel = ((Wheel)FrontWheelcomboBox1.SelectedItem).Id;
 			}
 		}
 		private void RearWheelcomboBox1_DropDownClosed(System.Object sender, System.EventArgs e)
@@ -205,8 +204,7 @@ namespace TelbeVik
 					memTools.WriteToMem((IntPtr)0x5C109C, 4, BitConverter.GetBytes(tempWheel.TyreWidth));
 				}
 				// Update current wheel to save
-				Wheel tempWheel2 = (Wheel)RearWheelcomboBox1.SelectedItem;
-				CurrentSettings.RearWheel = tempWheel2.Id;
+				CurrentSettings.RearWheel = ((Wheel)RearWheelcomboBox1.SelectedItem).Id;
 			}
 		}
 		private void WheelShopcheckBox1_CheckedChanged(System.Object sender, System.EventArgs e)

@@ -120,7 +120,6 @@ namespace TelbeVik
                     String header = br.ReadString();
                     Boolean flag;
                     String wheelName;
-                    Int32 type;
                     Wheel frontWheel, rearWheel;
                     Boolean weightFlag, turboFlag;
 
@@ -155,26 +154,25 @@ namespace TelbeVik
                         }
                         // Only 0, 1 and 2 are handled. Any other byte leaves the label and the
                         // game value untouched, but it is still kept in TurboAttached.
-                        type = br.ReadByte();
-                        CurrentSettings.CurrentEngine.TurboAttached = type;
+                        CurrentSettings.CurrentEngine.TurboAttached = br.ReadByte();
                         switch (CurrentSettings.CurrentEngine.TurboAttached)
                         {
                             case 0:
                                 TurboStatelabel1.Text = "NA";
                                 TurboStatelabel1.ForeColor = Color.Blue;
-                                memTools.WriteToMem((IntPtr)(6033352 + 0x178), 4, BitConverter.GetBytes((Int16)Convert.ToByte("12")));
+                                memTools.WriteToMem((IntPtr)(6033352 + 0x178), 4, BitConverter.GetBytes(12));
                                 break;
                             case 1:
                                 TurboStatelabel1.Text = "TURBO";
                                 TurboStatelabel1.ForeColor = Color.Red;
                                 // TURBO and BLOWER write the same value. Only the label and its
                                 // colour tell them apart.
-                                memTools.WriteToMem((IntPtr)(6033352 + 0x178), 4, BitConverter.GetBytes((Int16)Convert.ToByte("13")));
+                                memTools.WriteToMem((IntPtr)(6033352 + 0x178), 4, BitConverter.GetBytes(13));
                                 break;
                             case 2:
                                 TurboStatelabel1.Text = "BLOWER";
                                 TurboStatelabel1.ForeColor = Color.Green;
-                                memTools.WriteToMem((IntPtr)(6033352 + 0x178), 4, BitConverter.GetBytes((Int16)Convert.ToByte("13")));
+                                memTools.WriteToMem((IntPtr)(6033352 + 0x178), 4, BitConverter.GetBytes(13));
                                 break;
                         }
                         TurboStatelabel1.Refresh();
@@ -552,7 +550,6 @@ namespace TelbeVik
                         Torque2_Switch(Torque2checkBox1.Checked);
                         Torque2checkBox1.Refresh();
 
-                        turboFlag = false;
                         // Legacy files store the turbo only as a boolean, so TurboAttached becomes
                         // 0 or 1 here and BLOWER cannot come from such a file.
                         turboFlag = br.ReadBoolean();

@@ -17,9 +17,7 @@ namespace TelbeVik
             this.ProcessHandle = (System.IntPtr)0;
             while ((this.ProcessHandle == System.IntPtr.Zero) && Running)
             {
-                System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
-                System.Diagnostics.Process[] array = processes;
-                foreach (System.Diagnostics.Process process in array)
+                foreach (System.Diagnostics.Process process in System.Diagnostics.Process.GetProcesses())
                 {
                     if (MemoryEditingTools.NameOf(process) == "LFS")
                     {
@@ -174,19 +172,19 @@ namespace TelbeVik
             System.IntPtr a6 = (System.IntPtr)(long)(System.BitConverter.ToUInt32(memory, 0) + 1268u);
             System.IntPtr a7 = (System.IntPtr)(long)(System.BitConverter.ToUInt32(memory, 0) + 3172u);
             memory = this.memTools.ReadMem(a2, 4u);
-            float value2 = (float)System.BitConverter.ToSingle(memory, 0);
+            float value2 = System.BitConverter.ToSingle(memory, 0);
             float value3 = value2 * 10f;
             memory = this.memTools.ReadMem(a3, 4u);
-            float value4 = (float)System.BitConverter.ToSingle(memory, 0);
+            float value4 = System.BitConverter.ToSingle(memory, 0);
             float value5 = value4 * 10f;
             memory = this.memTools.ReadMem(a4, 4u);
-            float value6 = (float)System.BitConverter.ToSingle(memory, 0);
+            float value6 = System.BitConverter.ToSingle(memory, 0);
             memory = this.memTools.ReadMem(a5, 2u);
             // The first byte minus one, so a raw 2 gives 1, the value the trigger needs.
             int value7 = System.Convert.ToSByte(memory[0]) - 1;
             memory = this.memTools.ReadMem(a6, 4u);
             memory = this.memTools.ReadMem(a7, 4u);
-            float value9 = (float)System.BitConverter.ToSingle(memory, 0);
+            float value9 = System.BitConverter.ToSingle(memory, 0);
             // Example: LaunchRPM 4000 and a raw reading of 800 (scaled to 8000) give 40000 / 8000
             // = 0.5.
             float value10 = (this.CurrentSettings.LaunchRPM * 10f) / value5;
@@ -208,12 +206,12 @@ namespace TelbeVik
                 if ((this.launching && (value9 > 5f)) && (value6 < 1f))
                 {
                     memory = this.memTools.ReadMem((System.IntPtr)6033836, 4u);
-                    float value11 = (float)System.BitConverter.ToSingle(memory, 0);
+                    float value11 = System.BitConverter.ToSingle(memory, 0);
                     // Each pass multiplies by 1.15 until the value passes 0.95. Starting at 0.5:
                     // 0.575, 0.661, 0.760, 0.875, 1.006. The result can overshoot to about 1.09.
                     if (value11 < 0.95f)
                     {
-                        this.memTools.WriteToMem((System.IntPtr)6033836, 4u, System.BitConverter.GetBytes((float)(value11 * 1.15f)));
+                        this.memTools.WriteToMem((System.IntPtr)6033836, 4u, System.BitConverter.GetBytes(value11 * 1.15f));
                         this.launching = true;
                     }
                 }

@@ -665,7 +665,7 @@ namespace TelbeVik
                             }
                             else
                             {
-                                memTools.WriteToMem((IntPtr)0x5C114C,4, BitConverter.GetBytes(Convert.ToSingle("200")));
+                                memTools.WriteToMem((IntPtr)0x5C114C,4, BitConverter.GetBytes(200f));
                                 lblStatus.Text = "Speedometer Limit activated";
                             }
                         }
@@ -790,7 +790,7 @@ namespace TelbeVik
                         {
                             case "NA": //NA
                             {
-                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt32(Convert.ToInt16("12"))));
+                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(12));
                                 if(CurrentSettings.CurrentEngine.SuperchargerFlag)
                                 {
                                     Supercharger_Switch(false);
@@ -799,7 +799,7 @@ namespace TelbeVik
                                 break;
                             case "TURBO": //Turbo
                             {
-                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt32(Convert.ToInt16("13"))));
+                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(13));
                                 if(CurrentSettings.CurrentEngine.SuperchargerFlag)
                                 {
                                     Supercharger_Switch(false);
@@ -808,7 +808,7 @@ namespace TelbeVik
                                 break;
                             case "BLOWER":  //Supercharger
                             {
-                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(Convert.ToInt32(Convert.ToInt16("13"))));
+                                memTools.WriteToMem((IntPtr)0x5C1140,4, BitConverter.GetBytes(13));
                                 if(!CurrentSettings.CurrentEngine.SuperchargerFlag)
                                 {
                                     Supercharger_Switch(true);
