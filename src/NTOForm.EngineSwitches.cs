@@ -369,13 +369,13 @@ namespace TelbeVik
             bool testDispl = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/Displacement.wtf", (IntPtr)0x44CB16);
-                testDispl = Inject(h2);
+                Hack hack = new Hack("obj/Displacement.wtf", (IntPtr)0x44CB16);
+                testDispl = Inject(hack);
                 if (testDispl)
                 {
-                    DisplacementPtr = h2.memAddress;
-                    DisplacementSize = (int)h2.size;
-                    WriteJMP(h2, 4);
+                    DisplacementPtr = hack.memAddress;
+                    DisplacementSize = (int)hack.size;
+                    WriteJMP(hack, 4);
 
                     CurrentSettings.CurrentEngine.DisplacementFlag = true;
                     // Write displacement to memory
@@ -419,13 +419,13 @@ namespace TelbeVik
             bool testEngLayout = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/EngLayout.wtf", (IntPtr)0x44CB29);
-                testEngLayout = Inject(h2);
+                Hack hack = new Hack("obj/EngLayout.wtf", (IntPtr)0x44CB29);
+                testEngLayout = Inject(hack);
                 if (testEngLayout == true)
                 {
-                    EngLayoutPtr = h2.memAddress;
-                    EngLayoutSize = (int)h2.size;
-                    WriteJMP(h2, 3);
+                    EngLayoutPtr = hack.memAddress;
+                    EngLayoutSize = (int)hack.size;
+                    WriteJMP(hack, 3);
 
                     // Layout is written as a full 4-byte int, unlike cylinders, drive type,
                     // gearbox and gears, which get one byte.
@@ -460,13 +460,13 @@ namespace TelbeVik
             bool testCylinders = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/Cylinders.wtf", (IntPtr)0x44C191);
-                testCylinders = Inject(h2);
+                Hack hack = new Hack("obj/Cylinders.wtf", (IntPtr)0x44C191);
+                testCylinders = Inject(hack);
                 if (testCylinders == true)
                 {
-                    CylindersPtr = h2.memAddress;
-                    CylindersSize = (int)h2.size;
-                    WriteJMP(h2, 1);
+                    CylindersPtr = hack.memAddress;
+                    CylindersSize = (int)hack.size;
+                    WriteJMP(hack, 1);
 
                     CurrentSettings.CurrentEngine.CylindersFlag = true;
                     // Write cylinders to memory
@@ -501,13 +501,13 @@ namespace TelbeVik
             bool testDriveType = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/DriveType.wtf", (IntPtr)0x42D69A);
-                testDriveType = Inject(h2);
+                Hack hack = new Hack("obj/DriveType.wtf", (IntPtr)0x42D69A);
+                testDriveType = Inject(hack);
                 if (testDriveType == true)
                 {
-                    DriveTypePtr = h2.memAddress;
-                    DriveTypeSize = (int)h2.size;
-                    WriteJMP(h2, 1);
+                    DriveTypePtr = hack.memAddress;
+                    DriveTypeSize = (int)hack.size;
+                    WriteJMP(hack, 1);
 
                     CurrentSettings.CurrentEngine.DriveTypeFlag = true;
                     // Write drive type to memory
@@ -541,13 +541,13 @@ namespace TelbeVik
             bool testGearBoxType = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/GearBoxType.wtf", (IntPtr)0x4271F8);
-                testGearBoxType = Inject(h2);
+                Hack hack = new Hack("obj/GearBoxType.wtf", (IntPtr)0x4271F8);
+                testGearBoxType = Inject(hack);
                 if (testGearBoxType == true)
                 {
-                    GearBoxTypePtr = h2.memAddress;
-                    GearBoxTypeSize = (int)h2.size;
-                    WriteJMP(h2, 3);
+                    GearBoxTypePtr = hack.memAddress;
+                    GearBoxTypeSize = (int)hack.size;
+                    WriteJMP(hack, 3);
 
                     CurrentSettings.CurrentEngine.GearBoxTypeFlag = true;
                     // Write Gearbox type to memory
@@ -584,13 +584,13 @@ namespace TelbeVik
             bool testGears = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/Gears.wtf", (IntPtr)0x42D70F);
-                testGears = Inject(h2);
+                Hack hack = new Hack("obj/Gears.wtf", (IntPtr)0x42D70F);
+                testGears = Inject(hack);
                 if (testGears == true)
                 {
-                    GearsPtr = h2.memAddress;
-                    GearsSize = (int)h2.size;
-                    WriteJMP(h2, 1);
+                    GearsPtr = hack.memAddress;
+                    GearsSize = (int)hack.size;
+                    WriteJMP(hack, 1);
 
                     CurrentSettings.CurrentEngine.GearsFlag = true;
                     // Write gears to memory
@@ -626,13 +626,13 @@ namespace TelbeVik
             bool testPower = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/Power.wtf", (IntPtr)0x44CB54);
-                testPower = Inject(h2);
+                Hack hack = new Hack("obj/Power.wtf", (IntPtr)0x44CB54);
+                testPower = Inject(hack);
                 if (testPower == true)
                 {
-                    PowerPtr = h2.memAddress;
-                    PowerSize = (int)h2.size;
-                    WriteJMP(h2, 1);
+                    PowerPtr = hack.memAddress;
+                    PowerSize = (int)hack.size;
+                    WriteJMP(hack, 1);
 
                     CurrentSettings.CurrentEngine.PowerFlag = true;
                     // Write power to memory
@@ -665,15 +665,15 @@ namespace TelbeVik
             bool testTorque = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/Torque.wtf", (IntPtr)0x44C1F5);
-                testTorque = Inject(h2);
+                Hack hack = new Hack("obj/Torque.wtf", (IntPtr)0x44C1F5);
+                testTorque = Inject(hack);
                 if (testTorque == true)
                 {
-                    TorquePtr = h2.memAddress;
-                    TorqueSize = (int)h2.size;
+                    TorquePtr = hack.memAddress;
+                    TorqueSize = (int)hack.size;
                     // Torque and Torque2 use different hook sites and value slots (0x5C112C and
                     // 0x5C1010), so each can be switched on its own.
-                    WriteJMP(h2, 4);
+                    WriteJMP(hack, 4);
 
                     CurrentSettings.CurrentEngine.TorqueFlag = true;
                     memTools.WriteToMem((IntPtr)0x5C112C, 4, BitConverter.GetBytes(CurrentSettings.CurrentEngine.Torque));
@@ -704,13 +704,13 @@ namespace TelbeVik
             bool Torque2Test = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/Torque2.wtf", (IntPtr)0x44CB65);
-                Torque2Test = Inject(h2);
+                Hack hack = new Hack("obj/Torque2.wtf", (IntPtr)0x44CB65);
+                Torque2Test = Inject(hack);
                 if (Torque2Test == true)
                 {
-                    Torque2Ptr = h2.memAddress;        // record the area where the code is sent
-                    Torque2Size = (int)h2.size;
-                    WriteJMP(h2, 4);
+                    Torque2Ptr = hack.memAddress;        // record the area where the code is sent
+                    Torque2Size = (int)hack.size;
+                    WriteJMP(hack, 4);
 
                     CurrentSettings.CurrentEngine.Torque2Flag = true;
                     memTools.WriteToMem((IntPtr)0x5C1010, 4, BitConverter.GetBytes(CurrentSettings.CurrentEngine.Torque2));
@@ -810,13 +810,13 @@ namespace TelbeVik
             bool TurboLagTest = false;
             if (state)
             {
-                Hack h2 = new Hack("obj/TurboLag.wtf", (IntPtr)0x44CB48);
-                TurboLagTest = Inject(h2);
+                Hack hack = new Hack("obj/TurboLag.wtf", (IntPtr)0x44CB48);
+                TurboLagTest = Inject(hack);
                 if (TurboLagTest == true)
                 {
-                    TurboLagPtr = h2.memAddress;        // record the area where the code is sent
-                    TurboLagSize = (int)h2.size;
-                    WriteJMP(h2, 1);                   // write a JMP to the memory address
+                    TurboLagPtr = hack.memAddress;        // record the area where the code is sent
+                    TurboLagSize = (int)hack.size;
+                    WriteJMP(hack, 1);                   // write a JMP to the memory address
 
                     CurrentSettings.CurrentEngine.TurboLagFlag = true;
                     memTools.WriteToMem((IntPtr)0x5C101C, 4, BitConverter.GetBytes(CurrentSettings.CurrentEngine.TurboLag));
