@@ -101,7 +101,6 @@ namespace TelbeVik
 
                 FindHandle();
                 DynoMemTools.SetProcess(ProcessHandle, LFSProcess);
-                ReadMemBytes = DynoMemTools.ReadMem((IntPtr)0x9A51D8, 4);
 
                 IntPtr RPMaddr = (IntPtr)(0x5C1194);
                 IntPtr CarStateAddr = (IntPtr)(0x5C1198);
